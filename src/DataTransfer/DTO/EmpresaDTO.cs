@@ -1,0 +1,10 @@
+namespace DataTransfer.DTO
+{
+    public class EmpresaDTO
+    {
+        public int Id { get; set; }
+        public string Nome { get; set; }
+        public string RazaoSocial { get; set; }
+        public bool Ativo { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GRBase.generico
+{
+    /// <summary>Tela aberta como diálogo.</summary>
+    public class GenericFormModal : GenericForm
+    {
+    }
+}

@@ -1,0 +1,97 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+
+namespace Infra.Type
+{
+    /// <summary>
+    /// BindingList com as operações em lote e a ordenação por nome de propriedade que as telas usam.
+    /// </summary>
+    public class ExtendedBindingList<T> : BindingList<T>
+    {
+        private string propriedadeOrdenada;
+        private ListSortDirection direcaoOrdenada;
+
+        public ExtendedBindingList()
+        {
+        }
+
+        public ExtendedBindingList(IEnumerable<T> itens)
+        {
+            foreach (var item in itens)
+                Items.Add(item);
+        }
+
+        public int LastIndex => Count - 1;
+
+        /// <summary>Inclui o item sem alterar a ordem de quem já está na lista.</summary>
+        public void AddItem(T item)
+        {
+            Add(item);
+        }
+
+        public void InsertNewItem(int indice, T item)
+        {
+            Insert(indice, item);
+        }
+
+        public void RemoveItem(T item)
+        {
+            Remove(item);
+        }
+
+        public void RemoveItens(IEnumerable<T> itens)
+        {
+            var aRemover = itens.ToList();
+            var eventos = RaiseListChangedEvents;
+            RaiseListChangedEvents = false;
+            foreach (var item in aRemover)
+                Remove(item);
+            RaiseListChangedEvents = eventos;
+            ResetBindings();
+        }
+
+        public void ClearAll()
+        {
+            Clear();
+        }
+
+        public void Replace(IEnumerable<T> itens)
+        {
+            var eventos = RaiseListChangedEvents;
+            RaiseListChangedEvents = false;
+            Clear();
+            foreach (var item in itens)
+                Add(item);
+            RaiseListChangedEvents = eventos;
+            ResetBindings();
+        }
+
+        /// <summary>Ordena pela propriedade; repetida a mesma propriedade, inverte a direção.</summary>
+        public void Sort(string nomeDaPropriedade)
+        {
+            var direcao = nomeDaPropriedade == propriedadeOrdenada && direcaoOrdenada == ListSortDirection.Ascending
+                ? ListSortDirection.Descending
+                : ListSortDirection.Ascending;
+            Sort(nomeDaPropriedade, direcao);
+        }
+
+        public void Sort(string nomeDaPropriedade, ListSortDirection direcao)
+        {
+            var propriedade = TypeDescriptor.GetProperties(typeof(T)).Find(nomeDaPropriedade, true);
+            if (propriedade == null)
+                return;
+            var comparador = Comparer<object>.Create((a, b) => Comparer.Default.Compare(a, b));
+            var ordenados = direcao == ListSortDirection.Ascending
+                ? Items.OrderBy(i => propriedade.GetValue(i), comparador).ToList()
+                : Items.OrderByDescending(i => propriedade.GetValue(i), comparador).ToList();
+            Items.Clear();
+            foreach (var item in ordenados)
+                Items.Add(item);
+            propriedadeOrdenada = nomeDaPropriedade;
+            direcaoOrdenada = direcao;
+            ResetBindings();
+        }
+    }
+}

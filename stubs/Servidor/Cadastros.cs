@@ -1,0 +1,19 @@
+// Stand-in for the ERP server's registers of the other modules (stubs/): the lists the caches read.
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json.Linq;
+
+namespace Servidor
+{
+    public static class Cadastros
+    {
+        public static void Registra(Dictionary<string, Func<JToken, object>> rotas)
+        {
+            rotas["CadastrosAPI/Empresas"] = _ => BaseDeDados.Dados.Empresas;
+            rotas["CadastrosAPI/UnidadesDeNegocio"] = _ => BaseDeDados.Dados.UnidadesDeNegocio;
+            rotas["CadastrosAPI/UnidadesDeMedida"] = _ => BaseDeDados.Dados.UnidadesDeMedida;
+            rotas["CadastrosAPI/ParametrosDeSistema"] = _ => BaseDeDados.Dados.ParametrosDeSistema;
+            rotas["EstoquesAPI/ItensDeEstoque"] = _ => BaseDeDados.Dados.ItensDeEstoque;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+// Stand-in for the client of the ERP's REST API (stubs/): each resource is routed, in-process, to the
+// server stand-in's code; the body, the parameters and the answer cross as JSON, as over the wire.
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Servidor;
+
+namespace WebserviceClients.Rest
+{
+    public static class RestClient
+    {
+        private static readonly Dictionary<string, Func<JToken, object>> rotas = new(StringComparer.OrdinalIgnoreCase);
+
+        static RestClient()
+        {
+            Cadastros.Registra(rotas);
+        }
+
+        public static T Get<T>(string recurso, params object[] parametros)
+        {
+            return converte<T>(chama(recurso, JArray.FromObject(parametros)));
+        }
+
+        public static T Post<T>(string recurso, object corpo)
+        {
+            return converte<T>(chama(recurso, JToken.FromObject(corpo)));
+        }
+
+        public static void Post(string recurso, object corpo)
+        {
+            chama(recurso, JToken.FromObject(corpo));
+        }
+
+        private static object chama(string recurso, JToken entrada)
+        {
+            if (!rotas.TryGetValue(recurso, out var rota))
+                throw new Exception($"Recurso não encontrado: {recurso}");
+            return rota(entrada);
+        }
+
+        private static T converte<T>(object resposta)
+        {
+            return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(resposta));
+        }
+    }
+}
