@@ -6,11 +6,10 @@ namespace RenleLia.Views
         /// Variável de designer necessária.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.TableLayoutPanel panelInterno;
+        private System.Windows.Forms.Panel panelInterno;
         private System.Windows.Forms.Label lbId;
         private System.Windows.Forms.Label lbNome;
         private System.Windows.Forms.TextBox tbNome;
-        private System.Windows.Forms.FlowLayoutPanel panelBotoes;
         private System.Windows.Forms.Button btCancelar;
         private System.Windows.Forms.Button btSalvar;
 
@@ -30,72 +29,56 @@ namespace RenleLia.Views
         #region Código gerado pelo Assistente de Designer
         private void InitializeComponent()
         {
-            this.panelInterno = new System.Windows.Forms.TableLayoutPanel();
+            this.panelInterno = new System.Windows.Forms.Panel();
             this.lbId = new System.Windows.Forms.Label();
             this.lbNome = new System.Windows.Forms.Label();
             this.tbNome = new System.Windows.Forms.TextBox();
-            this.panelBotoes = new System.Windows.Forms.FlowLayoutPanel();
             this.btCancelar = new System.Windows.Forms.Button();
             this.btSalvar = new System.Windows.Forms.Button();
             this.panelInterno.SuspendLayout();
-            this.panelBotoes.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelInterno
             // 
             this.panelInterno.BackColor = System.Drawing.Color.White;
-            this.panelInterno.ColumnCount = 2;
-            this.panelInterno.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.panelInterno.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.panelInterno.Controls.Add(this.lbId, 1, 0);
-            this.panelInterno.Controls.Add(this.lbNome, 0, 1);
-            this.panelInterno.Controls.Add(this.tbNome, 1, 1);
-            this.panelInterno.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelInterno.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelInterno.Controls.Add(this.lbId);
+            this.panelInterno.Controls.Add(this.lbNome);
+            this.panelInterno.Controls.Add(this.tbNome);
+            this.panelInterno.Location = new System.Drawing.Point(10, 10);
             this.panelInterno.Name = "panelInterno";
-            this.panelInterno.Padding = new System.Windows.Forms.Padding(10);
-            this.panelInterno.RowCount = 2;
-            this.panelInterno.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.panelInterno.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.panelInterno.Size = new System.Drawing.Size(400, 75);
             this.panelInterno.TabIndex = 0;
             // 
             // lbId
             // 
-            this.lbId.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.lbId.AutoSize = true;
             this.lbId.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbId.Margin = new System.Windows.Forms.Padding(3, 10, 3, 10);
+            this.lbId.Location = new System.Drawing.Point(250, 8);
             this.lbId.Name = "lbId";
+            this.lbId.Size = new System.Drawing.Size(138, 15);
             this.lbId.Text = "lbId";
+            this.lbId.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbNome
             // 
-            this.lbNome.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lbNome.AutoSize = true;
             this.lbNome.ForeColor = System.Drawing.Color.DimGray;
+            this.lbNome.Location = new System.Drawing.Point(10, 40);
             this.lbNome.Name = "lbNome";
             this.lbNome.Text = "Nome: *";
             // 
             // tbNome
             // 
-            this.tbNome.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbNome.Location = new System.Drawing.Point(70, 36);
             this.tbNome.MaxLength = 100;
             this.tbNome.Name = "tbNome";
+            this.tbNome.Size = new System.Drawing.Size(318, 21);
             this.tbNome.TabIndex = 1;
-            // 
-            // panelBotoes
-            // 
-            this.panelBotoes.AutoSize = true;
-            this.panelBotoes.Controls.Add(this.btCancelar);
-            this.panelBotoes.Controls.Add(this.btSalvar);
-            this.panelBotoes.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelBotoes.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
-            this.panelBotoes.Name = "panelBotoes";
-            this.panelBotoes.Padding = new System.Windows.Forms.Padding(7, 3, 7, 7);
-            this.panelBotoes.TabIndex = 1;
             // 
             // btCancelar
             // 
             this.btCancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btCancelar.Location = new System.Drawing.Point(335, 93);
             this.btCancelar.Name = "btCancelar";
             this.btCancelar.Size = new System.Drawing.Size(75, 25);
             this.btCancelar.TabIndex = 1;
@@ -104,6 +87,7 @@ namespace RenleLia.Views
             // 
             // btSalvar
             // 
+            this.btSalvar.Location = new System.Drawing.Point(254, 93);
             this.btSalvar.Name = "btSalvar";
             this.btSalvar.Size = new System.Drawing.Size(75, 25);
             this.btSalvar.TabIndex = 0;
@@ -117,9 +101,10 @@ namespace RenleLia.Views
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btCancelar;
-            this.ClientSize = new System.Drawing.Size(420, 130);
+            this.ClientSize = new System.Drawing.Size(420, 128);
             this.Controls.Add(this.panelInterno);
-            this.Controls.Add(this.panelBotoes);
+            this.Controls.Add(this.btSalvar);
+            this.Controls.Add(this.btCancelar);
             this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -132,8 +117,6 @@ namespace RenleLia.Views
             this.Load += new System.EventHandler(this.RacaAnimalView_Load);
             this.panelInterno.ResumeLayout(false);
             this.panelInterno.PerformLayout();
-            this.panelBotoes.ResumeLayout(false);
-            this.panelBotoes.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
