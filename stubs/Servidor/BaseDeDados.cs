@@ -12,7 +12,7 @@ using Newtonsoft.Json;
 
 namespace Servidor
 {
-    public class Dados
+    public partial class Dados
     {
         public List<EmpresaDTO> Empresas { get; set; } = new();
         public List<ItemDeEstoqueDTO> ItensDeEstoque { get; set; } = new();
