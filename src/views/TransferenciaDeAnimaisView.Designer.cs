@@ -51,7 +51,7 @@ namespace RenleLia.Views
             this.label5 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-            this.tbPrecoUnitario = new IxsaVan.components.NumericTextBox();
+            this.tbPrecoUnitario = new GRBase.components.NumericTextBox();
             this.label7 = new System.Windows.Forms.Label();
             this.cbUnidadeDoPreco = new System.Windows.Forms.ComboBox();
             this.btCalcularValor = new System.Windows.Forms.Button();
@@ -81,7 +81,7 @@ namespace RenleLia.Views
             this.Valor = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.itensBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.label1 = new System.Windows.Forms.Label();
-            this.tbData = new IxsaVan.components.DateTextBox();
+            this.tbData = new GRBase.components.DateTextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
@@ -1002,7 +1002,7 @@ namespace RenleLia.Views
         private System.Windows.Forms.TableLayoutPanel panelInterno;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label1;
-        private IxsaVan.components.DateTextBox tbData;
+        private GRBase.components.DateTextBox tbData;
         private System.Windows.Forms.ComboBox cbLocalDeOrigem;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Panel panelMovimentos;
@@ -1017,7 +1017,7 @@ namespace RenleLia.Views
         private System.Windows.Forms.TextBox tbNumeroDocumento;
         private System.Windows.Forms.ComboBox cbLocalDeDestino;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-        private IxsaVan.components.NumericTextBox tbPrecoUnitario;
+        private GRBase.components.NumericTextBox tbPrecoUnitario;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.ComboBox cbUnidadeDoPreco;
         private System.Windows.Forms.Button btCalcularValor;

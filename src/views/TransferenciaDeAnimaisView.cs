@@ -1,8 +1,8 @@
 using DataTransfer.DTO;
 using ExcelUtility;
 using Facilities.classes;
-using IxsaVan.components;
-using IxsaVan.generico;
+using GRBase.components;
+using GRBase.generico;
 using RenleLia.Interfaces;
 using RenleLia.Properties;
 using RenleLia.ViewModels;

@@ -19,6 +19,7 @@ namespace Servidor
         public List<UnidadeDeNegocioDTO> UnidadesDeNegocio { get; set; } = new();
         public List<UnidadeDeMedidaDTO> UnidadesDeMedida { get; set; } = new();
         public List<CentroDeCustoDTO> CentrosDeCustos { get; set; } = new();
+        public List<AnoAgricolaDTO> AnosAgricolas { get; set; } = new();
         public Dictionary<string, string> ParametrosDeSistema { get; set; } = new();
         public Dictionary<string, string> Preferencias { get; set; } = new();
         public List<LocalDePecuariaDTO> LocaisDePecuaria { get; set; } = new();

@@ -12,6 +12,7 @@ namespace Servidor
             rotas["CadastrosAPI/Empresas"] = _ => BaseDeDados.Dados.Empresas;
             rotas["CadastrosAPI/UnidadesDeNegocio"] = _ => BaseDeDados.Dados.UnidadesDeNegocio;
             rotas["CadastrosAPI/UnidadesDeMedida"] = _ => BaseDeDados.Dados.UnidadesDeMedida;
+            rotas["CadastrosAPI/AnosAgricolas"] = _ => BaseDeDados.Dados.AnosAgricolas;
             rotas["CadastrosAPI/ParametrosDeSistema"] = _ => BaseDeDados.Dados.ParametrosDeSistema;
             rotas["EstoquesAPI/ItensDeEstoque"] = _ => BaseDeDados.Dados.ItensDeEstoque;
         }

@@ -9,6 +9,7 @@ namespace Facilities.Caches
         public static ItemDeEstoqueCache ItemDeEstoqueCache { get; } = new ItemDeEstoqueCache();
         public static UnidadeDeNegocioCache UnidadeDeNegocioCache { get; } = new UnidadeDeNegocioCache();
         public static UnidadeDeMedidaCache UnidadeDeMedidaCache { get; } = new UnidadeDeMedidaCache();
+        public static AnoAgricolaCache AnoAgricolaCache { get; } = new AnoAgricolaCache();
         public static ParametroDeSistemaCache ParametroDeSistemaCache { get; } = new ParametroDeSistemaCache();
 
         public static void Atualiza(List<CacheBase> caches)

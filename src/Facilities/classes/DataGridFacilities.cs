@@ -7,13 +7,13 @@ namespace Facilities.classes
     public static class DataGridFacilities
     {
         /// <summary>O índice da linha atual, ou -1 quando não há linha.</summary>
-        public static int SelectedIndex(DataGridView grid)
+        public static int SelectedIndex(this DataGridView grid)
         {
             return grid.CurrentRow?.Index ?? -1;
         }
 
         /// <summary>Os índices das linhas selecionadas, em ordem.</summary>
-        public static List<int> SelectedIndexes(DataGridView grid)
+        public static List<int> SelectedIndexes(this DataGridView grid)
         {
             return grid.SelectedRows.Cast<DataGridViewRow>()
                 .Select(r => r.Index)
@@ -23,7 +23,7 @@ namespace Facilities.classes
                 .ToList();
         }
 
-        public static void SelectRow(DataGridView grid, int linha)
+        public static void SelectRow(this DataGridView grid, int linha)
         {
             if (linha < 0 || linha >= grid.RowCount)
                 return;
@@ -33,7 +33,7 @@ namespace Facilities.classes
         }
 
         /// <summary>Permite cabeçalhos de coluna em mais de uma linha.</summary>
-        public static void WrapColumnHeaders(DataGridView grid)
+        public static void WrapColumnHeaders(this DataGridView grid)
         {
             grid.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
             grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;

@@ -12,6 +12,7 @@ namespace Infra.Type
     {
         private string propriedadeOrdenada;
         private ListSortDirection direcaoOrdenada;
+        private List<T> itensSemBusca;
 
         public ExtendedBindingList()
         {
@@ -66,6 +67,45 @@ namespace Infra.Type
                 Add(item);
             RaiseListChangedEvents = eventos;
             ResetBindings();
+        }
+
+        /// <summary>
+        /// Mostra só os itens em que algum valor contém o texto (sem diferenciar maiúsculas), mantendo as
+        /// primeiras <paramref name="linhasFixas"/> linhas; um texto vazio mostra todos de novo.
+        /// </summary>
+        public void Search(string texto, int linhasFixas = 0)
+        {
+            itensSemBusca ??= Items.ToList();
+            var propriedades = TypeDescriptor.GetProperties(typeof(T)).Cast<PropertyDescriptor>().ToList();
+            var encontrados = string.IsNullOrEmpty(texto)
+                ? itensSemBusca
+                : itensSemBusca.Take(linhasFixas).Concat(itensSemBusca.Skip(linhasFixas).Where(i => propriedades.Any(p =>
+                    System.Convert.ToString(p.GetValue(i))?.IndexOf(texto, System.StringComparison.CurrentCultureIgnoreCase) >= 0)));
+            var lista = encontrados.ToList();
+            Items.Clear();
+            foreach (var item in lista)
+                Items.Add(item);
+            if (string.IsNullOrEmpty(texto))
+                itensSemBusca = null;
+            ResetBindings();
+        }
+
+        protected override void InsertItem(int index, T item)
+        {
+            itensSemBusca?.Add(item);
+            base.InsertItem(index, item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            itensSemBusca?.Remove(this[index]);
+            base.RemoveItem(index);
+        }
+
+        protected override void ClearItems()
+        {
+            itensSemBusca = null;
+            base.ClearItems();
         }
 
         /// <summary>Ordena pela propriedade; repetida a mesma propriedade, inverte a direção.</summary>

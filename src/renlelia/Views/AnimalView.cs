@@ -1,6 +1,5 @@
 using DataTransfer.DTO;
 using GRBase.generico;
-using GRBase.utils;
 using RenleLia.Interfaces;
 using RenleLia.ViewModels;
 using System;

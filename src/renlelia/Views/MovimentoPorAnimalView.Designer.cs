@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace RenleLia.Views
 {
-    partial class MovimentoPorAnimalView : IxsaVan.generico.GenericFormChild
+    partial class MovimentoPorAnimalView : GRBase.generico.GenericFormChild
     {
         /// <summary>
         /// Variável de designer necessária.

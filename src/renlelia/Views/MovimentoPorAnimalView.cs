@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IxsaVan.generico;
+using GRBase.generico;
 using Facilities.classes;
 using RenleLia.ViewModels;
 using RenleLia.Properties;
@@ -118,7 +118,7 @@ namespace RenleLia.Views
         {
             try
             {
-                var fConfigura = new IxsaVan.generico.FConfiguraImpressao();
+                var fConfigura = new GRBase.generico.FConfiguraImpressao();
                 if (fConfigura.ShowDialog() != DialogResult.OK) return;
                 showWaitCursor();
 

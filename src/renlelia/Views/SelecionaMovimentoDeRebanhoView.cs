@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RenleLia.ViewModels;
-using DataTransfer.DTO.MovimentosDeRebanhoDTO;
+using static DataTransfer.DTO.MovimentosDeRebanhoDTO;
 
 namespace RenleLia.Views
 {

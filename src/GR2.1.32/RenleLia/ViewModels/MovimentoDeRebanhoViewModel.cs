@@ -837,21 +837,21 @@ namespace RenleLia.ViewModels
 
             public virtual string Procedencia => Movimento.Animal.Procedencia;
 
-            public virtual int Idade => Movimento.Idade;
+            public virtual int Idade { get => Movimento.Idade; set { Movimento.Idade = value; notify(); } }
 
             public virtual string FaixaEtaria => Movimento.FaixaEtaria;
 
-            public virtual decimal Peso => Movimento.Peso;
+            public virtual decimal Peso { get => Movimento.Peso; set { Movimento.Peso = value; if (Movimento.PesoCarcaca != null) Movimento.RendimentoCarcaca = calculaRendimentoCarcaca(); notify(); } }
 
-            public virtual decimal? PesoCarcaca => Movimento.PesoCarcaca;
+            public virtual decimal? PesoCarcaca { get => Movimento.PesoCarcaca; set { Movimento.PesoCarcaca = value; Movimento.RendimentoCarcaca = calculaRendimentoCarcaca(); notify(); } }
 
-            public virtual decimal? RendimentoCarcaca => Movimento.RendimentoCarcaca;
+            public virtual decimal? RendimentoCarcaca { get => Movimento.RendimentoCarcaca; set { Movimento.RendimentoCarcaca = value; Movimento.PesoCarcaca = calculaPesoCarcaca(); notify(); } }
 
-            public virtual decimal Valor => Movimento.Valor;
+            public virtual decimal Valor { get => Movimento.Valor; set { Movimento.Valor = value; notify(); } }
 
-            public virtual decimal? ValorFrete => Movimento.ValorFrete;
+            public virtual decimal? ValorFrete { get => Movimento.ValorFrete; set { Movimento.ValorFrete = value; notify(); } }
 
-            public virtual decimal? ValorComissao => Movimento.ValorComissao;
+            public virtual decimal? ValorComissao { get => Movimento.ValorComissao; set { Movimento.ValorComissao = value; notify(); } }
 
             public virtual string Observacoes => string.IsNullOrEmpty(Movimento.Observacoes) ? "Incluir" : Movimento.Observacoes;
 

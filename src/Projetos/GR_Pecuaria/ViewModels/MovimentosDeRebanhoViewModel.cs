@@ -674,7 +674,7 @@ namespace RenleLia.ViewModels
 
             public void Atualiza(MovimentoDeRebanhoDTO movimentoDTO)
             {
-                var tipoDeMovimento = TipoDeMovimentoDeRebanhoVO.Tipo(this.movimento.IdTipoDeMovimento);
+                var tipoDeMovimento = TipoDeMovimentoDeRebanhoVO.Tipo(movimentoDTO.IdTipoDeMovimento);
 
                 movimento.Data = movimentoDTO.Data;
                 movimento.IdMovimento = movimentoDTO.Id;

@@ -41,14 +41,17 @@ namespace RenleLia.ViewModels
       public virtual int Idade
       {
         get { return Item.Idade; }
+        set { Item.Idade = value; notify(); }
       }
       public virtual decimal Peso 
       {
         get { return Item.Peso; }
+        set { Item.Peso = value; notify(); }
       }
       public virtual decimal Valor
       {
         get { return Item.Valor; }
+        set { Item.Valor = value; notify(); }
       }
       public virtual string MensagemDeValidacao
       {

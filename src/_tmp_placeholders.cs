@@ -1,0 +1,10 @@
+// TEMPORARY: replaced by the helpers' work at merge.
+namespace RenleLia.Properties { public static class Resources { public static System.Drawing.Bitmap application_form_magnify, application_view_detail, baseline_get_app_black_18dp1, baseline_menu_black_18dp, excel, filter, money, page_white_acrobat, page_white_add, page_white_delete, page_white_edit, page_white_find, refresh, script, text_columns, upload; } }
+namespace GRBase.Properties { public static class Resources { public static System.Drawing.Bitmap exclamacao, outline_done_black_18dp; } }
+namespace Presentation.Infra.Images { public static class TransparentBitmap { public static System.Drawing.Bitmap Bitmap; } }
+namespace ExcelDataReader { public static class Tmp { public static System.Data.DataSet AsDataSet(this IExcelDataReader r) => null; } }
+namespace PdfUtility { public class Pdf { public string Write() => null; } public static class PdfBuilder { public static Pdf Build(int p, System.Windows.Forms.DataGridView g, string t, System.Collections.Generic.Dictionary<string,string> f, string a, bool l) => null; } public static class PdfViewer { public static void View(string s) {} } }
+namespace Facilities.classes { public static class FileWriter { public static string Write(PdfUtility.Pdf p) => null; } public static class PreferenciasDeColunasCache { public static void AplicaPreferencias(string n, System.Windows.Forms.DataGridViewColumnCollection c) {} } public class FSelecionaColunas : System.Windows.Forms.Form { public FSelecionaColunas(string n, System.Windows.Forms.DataGridViewColumnCollection c) {} } }
+namespace GRBase.generico { public class FConfiguraImpressao : System.Windows.Forms.Form { public System.Windows.Forms.ComboBox cbPapel, cbOrientacao; } }
+namespace ExcelUtility { public static class XlsViewer { public static void View(System.Windows.Forms.DataGridView g, string a, string t, System.Collections.Generic.Dictionary<string,string> f = null) {} } }
+namespace Servidor { public static class HistoricoDeTransacoes { public static void Registra(string tabela, int id, string operacao, string descricao) {} } }
