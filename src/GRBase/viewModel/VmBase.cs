@@ -1,14 +1,18 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 
 namespace GRBase.viewModel
 {
     /// <summary>
-    /// Base dos view models: notificação de mudança de propriedades em todas as formas que as telas usam.
+    /// Base dos view models: notificação de mudança de propriedades em todas as formas que as telas usam,
+    /// e os erros de validação por propriedade (INotifyDataErrorInfo).
     /// </summary>
-    public abstract class VmBase : INotifyPropertyChanged
+    public abstract class VmBase : INotifyPropertyChanged, INotifyDataErrorInfo
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -37,5 +41,41 @@ namespace GRBase.viewModel
             foreach (var nome in nomesDasPropriedades)
                 notify(nome);
         }
+
+        #region erros de validação
+        protected readonly Dictionary<string, List<string>> errors = new();
+
+        public event EventHandler<DataErrorsChangedEventArgs> ErrorsChanged;
+
+        public bool HasErrors => errors.Values.Any(mensagens => mensagens.Count > 0);
+
+        /// <summary>As mensagens da propriedade; as de todas, quando o nome vem vazio.</summary>
+        public IEnumerable GetErrors(string nomeDaPropriedade)
+        {
+            if (string.IsNullOrEmpty(nomeDaPropriedade))
+                return errors.Values.SelectMany(mensagens => mensagens).ToList();
+            return errors.TryGetValue(nomeDaPropriedade, out var erros) ? erros : Enumerable.Empty<string>();
+        }
+
+        protected void AddError(string nomeDaPropriedade, string mensagem)
+        {
+            if (!errors.TryGetValue(nomeDaPropriedade, out var mensagens))
+                errors[nomeDaPropriedade] = mensagens = new List<string>();
+            if (!mensagens.Contains(mensagem))
+                mensagens.Add(mensagem);
+        }
+
+        /// <summary>Tira os erros da propriedade, avisando a tela quando havia algum.</summary>
+        protected void RemoveErrors(string nomeDaPropriedade)
+        {
+            if (errors.Remove(nomeDaPropriedade))
+                RaiseErrorsChanged(nomeDaPropriedade);
+        }
+
+        protected void RaiseErrorsChanged(string nomeDaPropriedade)
+        {
+            ErrorsChanged?.Invoke(this, new DataErrorsChangedEventArgs(nomeDaPropriedade));
+        }
+        #endregion
     }
 }
