@@ -16,6 +16,7 @@ namespace WebserviceClients.Rest
         {
             Cadastros.Registra(rotas);
             Lotes.Registra(rotas);
+            Rebanho.Registra(rotas);
         }
 
         public static T Get<T>(string recurso, params object[] parametros)
