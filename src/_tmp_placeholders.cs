@@ -3,3 +3,4 @@ namespace RenleLia.Properties { public static class Resources { public static Sy
 namespace GRBase.Properties { public static class Resources { public static System.Drawing.Bitmap exclamacao, outline_done_black_18dp; } }
 namespace Presentation.Infra.Images { public static class TransparentBitmap { public static System.Drawing.Bitmap Bitmap; } }
 namespace Servidor { public static class HistoricoDeTransacoes { public static void Registra(string tabela, int id, string operacao, string descricao) {} } }
+namespace RenleLia.Views { public class SelecaoDeAnimaisView : System.Windows.Forms.Form { public SelecaoDeAnimaisView(DataTransfer.DTO.AnimaisDTO a, System.Collections.Generic.List<int> i) {} public System.Collections.Generic.List<int> IdsSelecionados => null; } }

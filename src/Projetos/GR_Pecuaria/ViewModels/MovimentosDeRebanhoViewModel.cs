@@ -534,6 +534,7 @@ namespace RenleLia.ViewModels
         {
             dto.Data = transferencia.Data;
             dto.IdMovimento = tipoDeMovimento.Natureza == "Saída" ? transferencia.IdMovimentoDeOrigem : transferencia.IdMovimentoDeDestino;
+            dto.IdTransferencia = transferencia.Id;
             dto.IdLocal = tipoDeMovimento.Natureza == "Saída" ? transferencia.IdLocalDeOrigem : transferencia.IdLocalDeDestino;
             dto.IdTipoDeMovimento = tipoDeMovimento.Id;
             dto.NomeDaEmpresaGTA = transferencia.NomeDaEmpresaGTA;
