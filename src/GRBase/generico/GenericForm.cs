@@ -78,5 +78,26 @@ namespace GRBase.generico
             DialogResult = confirmado ? DialogResult.OK : DialogResult.Cancel;
             Close();
         }
+
+        /// <summary>Consultar log: mostra as transações registradas sobre o registro (e as registradas sob a origem, quando informada).</summary>
+        public void ApresentaHistoricoDeTransacoes(string tabela, int id, string origem)
+        {
+            try
+            {
+                showWaitCursor();
+                using (var historico = new FHistoricoDeTransacoes(tabela, id, origem))
+                {
+                    showDefaultCursor();
+                    if (historico.PossuiTransacoes)
+                        historico.ShowDialog(this);
+                    else
+                        showInfo("Nenhuma transação registrada!");
+                }
+            }
+            catch (Exception erro)
+            {
+                showMessage(erro);
+            }
+        }
     }
 }

@@ -15,6 +15,7 @@ namespace WebserviceClients.Rest
         static RestClient()
         {
             Cadastros.Registra(rotas);
+            HistoricoDeTransacoes.RegistraRotas(rotas);
         }
 
         public static T Get<T>(string recurso, params object[] parametros)

@@ -1,0 +1,29 @@
+using DataTransfer.DTO;
+using System.Collections.Generic;
+using System.Linq;
+using WebserviceClients.Rest;
+
+namespace GRBase.generico
+{
+    /// <summary>Consulta do log: as transações registradas sobre um registro, da mais antiga para a mais recente.</summary>
+    public partial class FHistoricoDeTransacoes : GenericFormModal
+    {
+        #region construtores
+        /// <param name="origem">Outra tabela sob a qual o mesmo registro também tem transações (opcional).</param>
+        public FHistoricoDeTransacoes(string tabela, int id, string origem)
+        {
+            InitializeComponent();
+            var transacoes = RestClient.Get<List<HistoricoDeTransacaoDTO>>("HistoricoAPI/Consulta", tabela, id);
+            if (!string.IsNullOrEmpty(origem))
+                transacoes.AddRange(RestClient.Get<List<HistoricoDeTransacaoDTO>>("HistoricoAPI/Consulta", origem, id));
+            lbRegistro.Text = $"{tabela} - registro {id}";
+            grid.DataSource = transacoes.OrderBy(t => t.DataHora).ToList();
+            PossuiTransacoes = transacoes.Any();
+        }
+        #endregion
+
+        #region propriedades
+        public bool PossuiTransacoes { get; }
+        #endregion
+    }
+}
