@@ -243,7 +243,6 @@ namespace RenleLia.Views
             // 
             this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList.ImageStream")));
             this.imageList.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList.Images.SetKeyName(0, "filter.png");
             // 
             // tsDireitaSuperior
             // 

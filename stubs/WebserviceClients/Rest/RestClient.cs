@@ -17,6 +17,7 @@ namespace WebserviceClients.Rest
             Cadastros.Registra(rotas);
             Lotes.Registra(rotas);
             Rebanho.Registra(rotas);
+            HistoricoDeTransacoes.RegistraRotas(rotas);
         }
 
         public static T Get<T>(string recurso, params object[] parametros)
