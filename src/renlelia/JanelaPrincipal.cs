@@ -20,6 +20,7 @@ namespace RenleLia
             var pecuaria = new ToolStripMenuItem("Pecuária");
             pecuaria.DropDownItems.Add("Locais de pecuária", null, (s, e) => abre<LocaisDePecuariaView>());
             pecuaria.DropDownItems.Add("Raças animais", null, (s, e) => abre<RacasAnimaisView>());
+            pecuaria.DropDownItems.Add("Movimentos de rebanho", null, (s, e) => abre<MovimentosDeRebanhoView>());
             var janelas = new ToolStripMenuItem("Janelas");
             menu.Items.AddRange(new ToolStripItem[] { pecuaria, janelas });
             menu.MdiWindowListItem = janelas;

@@ -78,5 +78,8 @@ namespace GRBase.generico
             DialogResult = confirmado ? DialogResult.OK : DialogResult.Cancel;
             Close();
         }
+
+        // TODO: histórico
+        public void ApresentaHistoricoDeTransacoes(string tabela, int id, string origem) { }
     }
 }
