@@ -5,6 +5,7 @@ using RenleLia.Interfaces;
 using RenleLia.ViewModels;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Interop;
@@ -143,6 +144,7 @@ namespace RenleLia.Views
             AtribuiDataBindings();
             AtribuiPermissoes();
             AtribuiVisibilidadeDasColunas();
+            viewModel.PropertyChanged += viewModel_PropertyChanged;
 
             if (viewModel.IsModoConsulta)
                 AplicaModoConsulta();
@@ -279,6 +281,28 @@ namespace RenleLia.Views
             e.ThrowException = false;
             e.Cancel = true;
         }
+
+        /// <summary>
+        /// Relê os bindings da propriedade avisada pelo view model: sob o Mono, o binding não escuta o
+        /// INotifyPropertyChanged da fonte. O controle com o foco, que mudou o valor, fica como está.
+        /// </summary>
+        private void viewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            releBindings(this, e.PropertyName);
+        }
+
+        private static void releBindings(Control controle, string propriedade)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                foreach (Binding binding in filho.DataBindings)
+                    if (binding.BindingMemberInfo.BindingField == propriedade && (!filho.Focused || binding.DataSourceUpdateMode == DataSourceUpdateMode.Never))
+                        binding.ReadValue();
+
+                releBindings(filho, propriedade);
+            }
+        }
+
         #endregion
     }
 }

@@ -5,6 +5,7 @@ using RenleLia.Interfaces;
 using RenleLia.ViewModels;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace RenleLia.Views
@@ -74,6 +75,7 @@ namespace RenleLia.Views
             AtribuiDataSources();
             AtribuiDataBindings();
             AtribuiPermissoes();
+            viewModel.PropertyChanged += viewModel_PropertyChanged;
         }
 
         private void btIncluir_Click(object sender, EventArgs e)
@@ -127,6 +129,28 @@ namespace RenleLia.Views
         {
             e.ThrowException = false;
         }
+
+        /// <summary>
+        /// Relê os bindings da propriedade avisada pelo view model: sob o Mono, o binding não escuta o
+        /// INotifyPropertyChanged da fonte. O controle com o foco, que mudou o valor, fica como está.
+        /// </summary>
+        private void viewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            releBindings(this, e.PropertyName);
+        }
+
+        private static void releBindings(Control controle, string propriedade)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                foreach (Binding binding in filho.DataBindings)
+                    if (binding.BindingMemberInfo.BindingField == propriedade && (!filho.Focused || binding.DataSourceUpdateMode == DataSourceUpdateMode.Never))
+                        binding.ReadValue();
+
+                releBindings(filho, propriedade);
+            }
+        }
+
         #endregion
     }
 }
