@@ -267,13 +267,19 @@ namespace RenleLia.Views
 
         private void grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.RowIndex == grid.RowCount - 1)
+            if (isSumario(e.RowIndex))
                 e.CellStyle.Font = Fontes.Bold;
         }
 
         private void grid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            e.Cancel = e.RowIndex == grid.RowCount - 1;
+            e.Cancel = isSumario(e.RowIndex);
+        }
+
+        /// <summary>A linha do sumário: a última, ou onde a ordenação a tiver posto.</summary>
+        private bool isSumario(int linha)
+        {
+            return linha >= 0 && linha < grid.RowCount && grid.Rows[linha].DataBoundItem is MovimentoDeRebanhoViewModel.Sumario;
         }
 
         private void grid_DataError(object sender, DataGridViewDataErrorEventArgs e)

@@ -254,7 +254,12 @@ namespace RenleLia.ViewModels
             try
             {
                 view.showWaitCursor();
+                // o sumário fica fora da ordenação: ele soma as linhas acima dele
+                var sumario = Detalhes[Detalhes.LastIndex];
+                Detalhes.RaiseListChangedEvents = false;
+                Detalhes.Remove(sumario);
                 Detalhes.Sort(nomeDaPropriedade, ListSortDirection.Descending);
+                Detalhes.Add(sumario);
             }
             catch (Exception e)
             {
@@ -262,6 +267,8 @@ namespace RenleLia.ViewModels
             }
             finally
             {
+                Detalhes.RaiseListChangedEvents = true;
+                Detalhes.ResetBindings();
                 view.showDefaultCursor();
             }
         }
