@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace GRBase.generico
@@ -8,6 +11,28 @@ namespace GRBase.generico
     /// </summary>
     public class GenericForm : Form, IView
     {
+        /// <summary>
+        /// Depois do Load, em que as telas criam os bindings, relê os bindings de cada propriedade que o view model
+        /// avisar: o binding do Mono não escuta o INotifyPropertyChanged da fonte. O controle com o foco, que mudou
+        /// o valor, fica como está.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            foreach (var fonte in bindings(this).Select(b => b.DataSource).OfType<INotifyPropertyChanged>().Distinct())
+                fonte.PropertyChanged += (s, a) =>
+                {
+                    foreach (var binding in bindings(this).Where(b => b.DataSource == s && b.BindingMemberInfo.BindingField == a.PropertyName))
+                        if (!binding.Control.Focused || binding.DataSourceUpdateMode == DataSourceUpdateMode.Never)
+                            binding.ReadValue();
+                };
+        }
+
+        private static IEnumerable<Binding> bindings(Control controle)
+        {
+            return controle.DataBindings.Cast<Binding>().Concat(controle.Controls.Cast<Control>().SelectMany(bindings));
+        }
+
         public virtual void AtribuiDataSources() { }
 
         public virtual void AtribuiDataBindings() { }

@@ -117,15 +117,22 @@ namespace Infra.Type
             Sort(nomeDaPropriedade, direcao);
         }
 
+        /// <summary>
+        /// Ordena pela propriedade; as linhas de um tipo derivado do da lista (os sumários) ficam onde estão.
+        /// </summary>
         public void Sort(string nomeDaPropriedade, ListSortDirection direcao)
         {
             var propriedade = TypeDescriptor.GetProperties(typeof(T)).Find(nomeDaPropriedade, true);
             if (propriedade == null)
                 return;
             var comparador = Comparer<object>.Create((a, b) => Comparer.Default.Compare(a, b));
+            var fixos = Items.Select((item, indice) => new { item, indice }).Where(x => x.item?.GetType() != typeof(T)).ToList();
+            var ordenaveis = Items.Where(i => i?.GetType() == typeof(T));
             var ordenados = direcao == ListSortDirection.Ascending
-                ? Items.OrderBy(i => propriedade.GetValue(i), comparador).ToList()
-                : Items.OrderByDescending(i => propriedade.GetValue(i), comparador).ToList();
+                ? ordenaveis.OrderBy(i => propriedade.GetValue(i), comparador).ToList()
+                : ordenaveis.OrderByDescending(i => propriedade.GetValue(i), comparador).ToList();
+            foreach (var fixo in fixos)
+                ordenados.Insert(fixo.indice, fixo.item);
             Items.Clear();
             foreach (var item in ordenados)
                 Items.Add(item);
