@@ -14,7 +14,8 @@ namespace GRBase.generico
         /// <summary>
         /// Depois do Load, em que as telas criam os bindings, relê os bindings de cada propriedade que o view model
         /// avisar: o binding do Mono não escuta o INotifyPropertyChanged da fonte. O controle com o foco, que mudou
-        /// o valor, fica como está.
+        /// o valor, fica como está. E o item escolhido numa lista vai para o view model na hora, como nas demais
+        /// propriedades: o ComboBox não avisa a mudança de SelectedItem.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -26,6 +27,9 @@ namespace GRBase.generico
                         if (!binding.Control.Focused || binding.DataSourceUpdateMode == DataSourceUpdateMode.Never)
                             binding.ReadValue();
                 };
+            foreach (var binding in bindings(this).Where(b => b.Control is ComboBox && b.PropertyName == "SelectedItem"
+                                                              && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged))
+                ((ComboBox)binding.Control).SelectedIndexChanged += (s, a) => binding.WriteValue();
         }
 
         private static IEnumerable<Binding> bindings(Control controle)

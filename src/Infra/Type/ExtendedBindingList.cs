@@ -8,7 +8,7 @@ namespace Infra.Type
     /// <summary>
     /// BindingList com as operações em lote e a ordenação por nome de propriedade que as telas usam.
     /// </summary>
-    public class ExtendedBindingList<T> : BindingList<T>
+    public class ExtendedBindingList<T> : BindingList<T>, ITypedList
     {
         private string propriedadeOrdenada;
         private ListSortDirection direcaoOrdenada;
@@ -25,6 +25,14 @@ namespace Infra.Type
         }
 
         public int LastIndex => Count - 1;
+
+        /// <summary>
+        /// As colunas da lista são as propriedades de T, mesmo quando o primeiro item é de um tipo derivado
+        /// (um sumário): o DataGridView do Mono as tiraria do primeiro item.
+        /// </summary>
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) => TypeDescriptor.GetProperties(typeof(T));
+
+        public string GetListName(PropertyDescriptor[] listAccessors) => typeof(T).Name;
 
         /// <summary>Inclui o item sem alterar a ordem de quem já está na lista.</summary>
         public void AddItem(T item)
