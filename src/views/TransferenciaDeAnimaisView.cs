@@ -48,9 +48,9 @@ namespace RenleLia.Views
         public override void AtribuiDataBindings()
         {
             tbData.TextBox.DataBindings.Add("Text", viewModel, "Data", true, DataSourceUpdateMode.OnPropertyChanged);
-            cbLocalDeOrigem.DataBindings.Add("SelectedValue", viewModel, "IdLocalDeOrigem", false, DataSourceUpdateMode.OnPropertyChanged);
+            cbLocalDeOrigem.DataBindings.Add("SelectedValue", viewModel, "IdLocalDeOrigem", true, DataSourceUpdateMode.OnPropertyChanged);
             cbLoteDeOrigem.DataBindings.Add("SelectedValue", viewModel, "IdLoteDeOrigem", true, DataSourceUpdateMode.OnPropertyChanged);
-            cbLocalDeDestino.DataBindings.Add("SelectedValue", viewModel, "IdLocalDeDestino", false, DataSourceUpdateMode.OnPropertyChanged);
+            cbLocalDeDestino.DataBindings.Add("SelectedValue", viewModel, "IdLocalDeDestino", true, DataSourceUpdateMode.OnPropertyChanged);
             cbLoteDeDestino.DataBindings.Add("SelectedValue", viewModel, "IdLoteDeDestino", true, DataSourceUpdateMode.OnPropertyChanged);
             tbNumeroDaGTA.DataBindings.Add("Text", viewModel, "NumeroDaGTA", true, DataSourceUpdateMode.OnPropertyChanged);
             cbEmpresaGTA.DataBindings.Add("SelectedValue", viewModel, "IdEmpresaGTA", true, DataSourceUpdateMode.OnPropertyChanged);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -19,6 +20,13 @@ namespace GRBase.generico
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            if (AutoSize && Type.GetType("Mono.Runtime") != null)
+            {
+                // o Mono encolhe o formulário autoajustável além do conteúdo: não fica menor que o desenhado
+                var tamanho = ClientSize;
+                AutoSize = false;
+                ClientSize = new Size(Math.Max(tamanho.Width, tamanhoDesenhado.Width), Math.Max(tamanho.Height, tamanhoDesenhado.Height));
+            }
             base.OnLoad(e);
             foreach (var fonte in bindings(this).Select(b => b.DataSource).OfType<INotifyPropertyChanged>().Distinct())
                 fonte.PropertyChanged += (s, a) =>
@@ -30,6 +38,15 @@ namespace GRBase.generico
             foreach (var binding in bindings(this).Where(b => b.Control is ComboBox && b.PropertyName == "SelectedItem"
                                                               && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged))
                 ((ComboBox)binding.Control).SelectedIndexChanged += (s, a) => binding.WriteValue();
+        }
+
+        private Size tamanhoDesenhado;
+
+        protected override void SetClientSizeCore(int x, int y)
+        {
+            if (!IsHandleCreated)
+                tamanhoDesenhado = new Size(x, y);
+            base.SetClientSizeCore(x, y);
         }
 
         private static IEnumerable<Binding> bindings(Control controle)
