@@ -16,6 +16,7 @@ namespace Servidor
     {
         public List<EmpresaDTO> Empresas { get; set; } = new();
         public List<ItemDeEstoqueDTO> ItensDeEstoque { get; set; } = new();
+        public List<LocalDeArmazenagemDTO> LocaisDeArmazenagem { get; set; } = new();
         public List<UnidadeDeNegocioDTO> UnidadesDeNegocio { get; set; } = new();
         public List<UnidadeDeMedidaDTO> UnidadesDeMedida { get; set; } = new();
         public List<CentroDeCustoDTO> CentrosDeCustos { get; set; } = new();

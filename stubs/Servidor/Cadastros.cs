@@ -15,6 +15,7 @@ namespace Servidor
             rotas["CadastrosAPI/AnosAgricolas"] = _ => BaseDeDados.Dados.AnosAgricolas;
             rotas["CadastrosAPI/ParametrosDeSistema"] = _ => BaseDeDados.Dados.ParametrosDeSistema;
             rotas["EstoquesAPI/ItensDeEstoque"] = _ => BaseDeDados.Dados.ItensDeEstoque;
+            rotas["EstoquesAPI/LocaisDeArmazenagem"] = _ => BaseDeDados.Dados.LocaisDeArmazenagem;
         }
     }
 }

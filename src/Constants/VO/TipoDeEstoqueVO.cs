@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Constants.VO
 {
     public class TipoDeEstoqueVO
@@ -12,6 +14,12 @@ namespace Constants.VO
         {
             Id = id;
             Nome = nome;
+        }
+
+        /// <summary>O tipo de id informado; null para um tipo que este módulo não distingue (os insumos, por exemplo).</summary>
+        public static TipoDeEstoqueVO Tipo(int id)
+        {
+            return new[] { Produto, Racao }.FirstOrDefault(t => t.Id == id);
         }
     }
 }

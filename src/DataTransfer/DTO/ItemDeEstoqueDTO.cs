@@ -1,3 +1,6 @@
+using Constants.VO;
+using Newtonsoft.Json;
+
 namespace DataTransfer.DTO
 {
     public class ItemDeEstoqueDTO
@@ -8,5 +11,8 @@ namespace DataTransfer.DTO
         public int IdUnidadeDeMedida { get; set; }
         public decimal CustoUnitario { get; set; }
         public bool Ativo { get; set; }
+
+        [JsonIgnore]
+        public TipoDeEstoqueVO Tipo => TipoDeEstoqueVO.Tipo(IdTipo);
     }
 }

@@ -7,6 +7,7 @@ namespace Facilities.Caches
     {
         public static EmpresaCache EmpresaCache { get; } = new EmpresaCache();
         public static ItemDeEstoqueCache ItemDeEstoqueCache { get; } = new ItemDeEstoqueCache();
+        public static LocalDeArmazenagemCache LocalDeArmazenagemCache { get; } = new LocalDeArmazenagemCache();
         public static UnidadeDeNegocioCache UnidadeDeNegocioCache { get; } = new UnidadeDeNegocioCache();
         public static UnidadeDeMedidaCache UnidadeDeMedidaCache { get; } = new UnidadeDeMedidaCache();
         public static AnoAgricolaCache AnoAgricolaCache { get; } = new AnoAgricolaCache();

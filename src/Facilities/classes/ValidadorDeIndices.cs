@@ -17,5 +17,16 @@ namespace Facilities.classes
             if (apenasUm && quantidade > 1)
                 throw new Exception("Selecione apenas um item!");
         }
+
+        /// <summary>
+        /// Como <see cref="Valida(IEnumerable{int}, bool)"/>, recusando também (ArgumentOutOfRangeException) um índice
+        /// além do último válido (as linhas de sumário ficam depois dele); validaMuitos recusa mais de um item.
+        /// </summary>
+        public static void Valida(IEnumerable<int> indices, int ultimoIndice, bool validaMuitos = false)
+        {
+            Valida(indices, validaMuitos);
+            if (indices.Any(i => i < 0 || i > ultimoIndice))
+                throw new ArgumentOutOfRangeException(nameof(indices), "Item inválido selecionado!");
+        }
     }
 }

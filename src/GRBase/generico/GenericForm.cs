@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using DataTransfer.DTO;
+using Domain.selectable;
+using GRBase.selecao;
 
 namespace GRBase.generico
 {
@@ -122,6 +125,40 @@ namespace GRBase.generico
             catch (Exception erro)
             {
                 showMessage(erro);
+            }
+        }
+
+        /// <summary>Edita o período no lugar; true quando o usuário confirma (início não posterior ao fim).</summary>
+        public bool EditaPeriodo(BasicPeriodoDTO periodo)
+        {
+            using (var form = new FEditaPeriodo(periodo))
+            {
+                showDefaultCursor();
+                return form.ShowDialog(this) == DialogResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// Os ids que o usuário marcar entre os itens, ou null quando ele cancela. Com isVazioSignificaTodos,
+        /// a lista vazia quer dizer "todos": a tela abre com todos marcados se nenhum estava selecionado e aceita
+        /// nenhum marcado; sem ele, exige ao menos um.
+        /// </summary>
+        public List<int> SelecionaMultiplosItens(string titulo, ExtendedSelectableList itens, List<int> idsSelecionados, bool isVazioSignificaTodos = false)
+        {
+            using (var form = new FSelecionaMultiplosItens(titulo, itens, idsSelecionados, isVazioSignificaTodos))
+            {
+                showDefaultCursor();
+                return form.ShowDialog(this) == DialogResult.OK ? form.IdsSelecionados : null;
+            }
+        }
+
+        /// <summary>Consultar lançamento contábil: mostra o lançamento (cabeçalho, linhas e total).</summary>
+        public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento)
+        {
+            using (var form = new FLancamentoContabil(lancamento))
+            {
+                showDefaultCursor();
+                form.ShowDialog(this);
             }
         }
     }

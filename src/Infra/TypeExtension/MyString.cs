@@ -31,5 +31,18 @@ namespace Infra.TypeExtension
             var cultura = texto != null && texto.Contains(",") ? new CultureInfo("pt-BR") : CultureInfo.InvariantCulture;
             return decimal.TryParse(texto, NumberStyles.Number, cultura, out var valor) ? valor : 0;
         }
+
+        /// <summary>Os primeiros caracteres do texto (todo ele, quando é menor).</summary>
+        public static string Left(this string texto, int tamanho)
+        {
+            if (texto == null) return null;
+            return texto.Length <= tamanho ? texto : texto.Substring(0, tamanho);
+        }
+
+        /// <summary>O número inteiro do texto; zero quando não é número.</summary>
+        public static int ToInt(this string texto)
+        {
+            return int.TryParse(texto?.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var valor) ? valor : 0;
+        }
     }
 }
