@@ -136,7 +136,6 @@ namespace RenleLia.Views
             // 
             this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer) (resources.GetObject("imageList.ImageStream")));
             this.imageList.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList.Images.SetKeyName(0, "search_16.png");
             // 
             // tbLocalizar
             // 

@@ -1,6 +1,6 @@
 using DataTransfer.DTO;
 using Facilities.classes;
-using GR.Presentation.Infra.Context;
+using Presentation.Infra.Context;
 using GRBase.generico;
 using GRBase.selecao;
 using RenleLia.Interfaces;
