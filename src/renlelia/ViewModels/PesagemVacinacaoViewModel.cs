@@ -113,6 +113,7 @@ namespace RenleLia.ViewModels
                 .GroupBy(i => i.CodigoAnimal.Trim())
                 .ToDictionary(g => g.Key, g => g.First().IdAnimal);
 
+            _ = Itens;
             if (!IsModoConsulta && pesagemVacinacao.Itens.Any()) validaCodigos();
         }
 
@@ -313,7 +314,7 @@ namespace RenleLia.ViewModels
         /// <summary>Marca cada linha cujo código não é de um animal do estoque do local na data, ou se repete.</summary>
         private void validaCodigos()
         {
-            if (IsModoConsulta || itens == null && !pesagemVacinacao.Itens.Any()) return;
+            if (IsModoConsulta) return;
 
             var localEDataInformados = pesagemVacinacao.IdLocalDePecuaria != 0 && pesagemVacinacao.DataRealizacao > DateTime.MinValue;
             foreach (var itemVm in Itens)
