@@ -221,11 +221,15 @@ namespace Servidor
                 IdTipoDeMovimento = TipoDeMovimentoDeRebanhoVO.Pesagem.Id,
                 IdLocal = pesagem.IdLocalDePecuaria,
                 NumeroDocumento = $"Pesagem/vacinação {pesagem.Id}",
-                Itens = pesagem.Itens.Select(i => new MovimentoDeRebanhoDTO.Item { Animal = new AnimalDTO { Id = i.IdAnimal }, Peso = i.Peso }).ToList()
+                Itens = pesagem.Itens.Where(i => i.Peso > 0).Select(i => new MovimentoDeRebanhoDTO.Item { Animal = new AnimalDTO { Id = i.IdAnimal }, Peso = i.Peso }).ToList()
             };
-            var operacao = Rebanho.Grava(movimento, dados.MovimentosDeRebanho, pesagem.Id);
-            HistoricoDeTransacoes.Registra(Rebanho.Tabela, movimento.Id, operacao,
-                $"Pesagem de {movimento.Itens.Count} animais em {movimento.Data:dd/MM/yyyy} (pesagem/vacinação {pesagem.Id})");
+            // só os animais pesados: um animal só vacinado não tem peso a registrar (nem ganho de peso negativo)
+            if (movimento.Itens.Any())
+            {
+                var operacao = Rebanho.Grava(movimento, dados.MovimentosDeRebanho, pesagem.Id);
+                HistoricoDeTransacoes.Registra(Rebanho.Tabela, movimento.Id, operacao,
+                    $"Pesagem de {movimento.Itens.Count} animais em {movimento.Data:dd/MM/yyyy} (pesagem/vacinação {pesagem.Id})");
+            }
 
             var transferenciasAnteriores = dados.TransferenciasDeAnimais.Where(t => t.IdPesagemVacinacao == pesagem.Id).ToList();
             var gravadas = new List<TransferenciaDeAnimaisDTO>();
@@ -252,7 +256,8 @@ namespace Servidor
                 gravadas.Add(transferencia);
             }
 
-            var mantidos = new HashSet<int>(gravadas.SelectMany(t => new[] { t.IdMovimentoDeOrigem, t.IdMovimentoDeDestino })) { movimento.Id };
+            var mantidos = new HashSet<int>(gravadas.SelectMany(t => new[] { t.IdMovimentoDeOrigem, t.IdMovimentoDeDestino }));
+            if (movimento.Itens.Any()) mantidos.Add(movimento.Id);
             foreach (var sobra in anteriores.Where(m => !mantidos.Contains(m.Id)))
             {
                 dados.MovimentosDeRebanho.Remove(sobra);

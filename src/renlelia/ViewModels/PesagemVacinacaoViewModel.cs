@@ -207,6 +207,7 @@ namespace RenleLia.ViewModels
                 if (pesagemVacinacao.DataRealizacao <= DateTime.MinValue) throw new Exception("Para esta operação informe primeiro a data!");
 
                 view.showWaitCursor();
+                ExcluiItensSemDados();
                 animaisEmEstoque = null;
                 var animais = new AnimaisDTO { Animais = AnimaisEmEstoque.Values.ToList() };
                 var idsAtuais = pesagemVacinacao.Itens.Where(i => i.IdAnimal > 0).Select(i => i.IdAnimal).ToList();
