@@ -21,6 +21,7 @@ namespace RenleLia
             pecuaria.DropDownItems.Add("Locais de pecuária", null, (s, e) => abre<LocaisDePecuariaView>());
             pecuaria.DropDownItems.Add("Raças animais", null, (s, e) => abre<RacasAnimaisView>());
             pecuaria.DropDownItems.Add("Movimentos de rebanho", null, (s, e) => abre<MovimentosDeRebanhoView>());
+            pecuaria.DropDownItems.Add("Consumos de rações", null, (s, e) => abre<ConsumosDeRacoesDaPecuariaView>());
             var janelas = new ToolStripMenuItem("Janelas");
             menu.Items.AddRange(new ToolStripItem[] { pecuaria, janelas });
             menu.MdiWindowListItem = janelas;

@@ -36,6 +36,9 @@ namespace GRBase.viewModel
 
         protected void NotificaPropriedadeMudou([CallerMemberName] string nomeDaPropriedade = null) => notify(nomeDaPropriedade);
 
+        /// <summary>Avisa que todas as propriedades mudaram (as telas releem tudo).</summary>
+        public void NotifyAll() => notify(string.Empty);
+
         protected void RaisePropertiesChanged(params string[] nomesDasPropriedades)
         {
             foreach (var nome in nomesDasPropriedades)

@@ -1,9 +1,9 @@
 using DataTransfer.DTO;
 using ExcelUtility;
 using Facilities.classes;
-using IxsaVan.components;
-using IxsaVan.generico;
-using IxsaVan.selecao;
+using GRBase.components;
+using GRBase.generico;
+using GRBase.selecao;
 using RenleLia.Interfaces;
 using RenleLia.ViewModels;
 using PdfUtility;
@@ -438,7 +438,6 @@ namespace RenleLia.Views
             // 
             this.imageList.ImageStream = ((ImageListStreamer)(resources.GetObject("imageList.ImageStream")));
             this.imageList.TransparentColor = Color.Transparent;
-            this.imageList.Images.SetKeyName(0, "search_16.png");
             // 
             // tbLocalizar
             // 

@@ -271,15 +271,15 @@ namespace RenleLia.ViewModels
             public virtual string NomeDoLocalDeArmazenagem { get { return item.NomeDoLocalDeArmazenagem; } }
             public virtual string NomeDoItemDeEstoque { get { return item.NomeDoItemDeEstoque; } }
 
-            public virtual decimal ConsumoPorBezerro { get { return item.ConsumoPorBezerro; } }
-            public virtual decimal ConsumoPorBezerra { get { return item.ConsumoPorBezerra; } }
-            public virtual decimal ConsumoPorNovilho { get { return item.ConsumoPorNovilho; } }
-            public virtual decimal ConsumoPorNovilha { get { return item.ConsumoPorNovilha; } }
-            public virtual decimal ConsumoPorBoi { get { return item.ConsumoPorBoi; } }
-            public virtual decimal ConsumoPorVaca { get { return item.ConsumoPorVaca; } }
-            public virtual decimal ConsumoPorTouro { get { return item.ConsumoPorTouro; } }
+            public virtual decimal ConsumoPorBezerro { get { return item.ConsumoPorBezerro; } set { item.ConsumoPorBezerro = value; atualiza(); } }
+            public virtual decimal ConsumoPorBezerra { get { return item.ConsumoPorBezerra; } set { item.ConsumoPorBezerra = value; atualiza(); } }
+            public virtual decimal ConsumoPorNovilho { get { return item.ConsumoPorNovilho; } set { item.ConsumoPorNovilho = value; atualiza(); } }
+            public virtual decimal ConsumoPorNovilha { get { return item.ConsumoPorNovilha; } set { item.ConsumoPorNovilha = value; atualiza(); } }
+            public virtual decimal ConsumoPorBoi { get { return item.ConsumoPorBoi; } set { item.ConsumoPorBoi = value; atualiza(); } }
+            public virtual decimal ConsumoPorVaca { get { return item.ConsumoPorVaca; } set { item.ConsumoPorVaca = value; atualiza(); } }
+            public virtual decimal ConsumoPorTouro { get { return item.ConsumoPorTouro; } set { item.ConsumoPorTouro = value; atualiza(); } }
 
-            public virtual int ConsumoTotal { get { return item.ConsumoTotal; } }
+            public virtual int ConsumoTotal { get { return item.ConsumoTotal; } set { item.ConsumoTotal = value; rateiaConsumo(); atualiza(); } }
 
             public void CalculaConsumoTotal()
             {
@@ -298,6 +298,14 @@ namespace RenleLia.ViewModels
                                     item.ConsumoTotalBois +
                                     item.ConsumoTotalVacas +
                                     item.ConsumoTotalTouros;
+            }
+
+            /// <summary>O consumo digitado refaz os totais da ração e do sumário.</summary>
+            private void atualiza()
+            {
+                CalculaConsumoTotal();
+                NotifyAll();
+                viewModel.Sumario.NotifyAll();
             }
 
             private void rateiaConsumo()

@@ -18,6 +18,7 @@ namespace WebserviceClients.Rest
             Lotes.Registra(rotas);
             Rebanho.Registra(rotas);
             HistoricoDeTransacoes.RegistraRotas(rotas);
+            Consumos.Registra(rotas);
         }
 
         public static T Get<T>(string recurso, params object[] parametros)

@@ -1,0 +1,8 @@
+using GRBase.generico;
+
+namespace RenleLia.Interfaces
+{
+    public interface IConsumoDeRacoesDaPecuariaView : IView
+    {
+    }
+}
