@@ -603,6 +603,13 @@ namespace RenleLia.ViewModels
 				Item.IdLote = consumo.IdLote;
 				Item.NomeDoLocalDePecuaria = consumo.NomeDoLocalDePecuaria;
 				Item.NumeroDoLote = consumo.NumeroDoLote;
+				Item.NumeroDeBezerros = consumo.NumeroDeBezerros;
+				Item.NumeroDeBezerras = consumo.NumeroDeBezerras;
+				Item.NumeroDeNovilhos = consumo.NumeroDeNovilhos;
+				Item.NumeroDeNovilhas = consumo.NumeroDeNovilhas;
+				Item.NumeroDeBois = consumo.NumeroDeBois;
+				Item.NumeroDeVacas = consumo.NumeroDeVacas;
+				Item.NumeroDeTouros = consumo.NumeroDeTouros;
 				Item.ConsumoTotalBezerros = consumo.Itens.Sum(i => i.ConsumoTotalBezerros);
 				Item.ConsumoTotalBezerras = consumo.Itens.Sum(i => i.ConsumoTotalBezerras);
 				Item.ConsumoTotalNovilhos = consumo.Itens.Sum(i => i.ConsumoTotalNovilhos);
