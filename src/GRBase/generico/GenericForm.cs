@@ -30,6 +30,8 @@ namespace GRBase.generico
                 AutoSize = false;
                 ClientSize = new Size(Math.Max(tamanho.Width, tamanhoDesenhado.Width), Math.Max(tamanho.Height, tamanhoDesenhado.Height));
             }
+            if (Type.GetType("Mono.Runtime") != null)
+                alargaColunasDasCelulasMescladas(this);
             base.OnLoad(e);
             foreach (var fonte in bindings(this).Select(b => b.DataSource).OfType<INotifyPropertyChanged>().Distinct())
                 fonte.PropertyChanged += (s, a) =>
@@ -41,6 +43,29 @@ namespace GRBase.generico
             foreach (var binding in bindings(this).Where(b => b.Control is ComboBox && b.PropertyName == "SelectedItem"
                                                               && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged))
                 ((ComboBox)binding.Control).SelectedIndexChanged += (s, a) => binding.WriteValue();
+        }
+
+        /// <summary>
+        /// O TableLayoutPanel do Mono não conta, nas colunas autoajustáveis, o controle que ocupa várias colunas
+        /// (a grade de itens sob os rótulos e campos) e o corta: a última coluna que ele ocupa cresce até cabê-lo.
+        /// </summary>
+        private static void alargaColunasDasCelulasMescladas(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+                alargaColunasDasCelulasMescladas(filho);
+            if (controle is not TableLayoutPanel tabela)
+                return;
+            foreach (Control filho in tabela.Controls)
+            {
+                var inicio = tabela.GetColumn(filho);
+                var ultima = inicio + tabela.GetColumnSpan(filho) - 1;
+                if (inicio < 0 || ultima == inicio || ultima >= tabela.ColumnStyles.Count)
+                    continue;
+                var larguras = tabela.GetColumnWidths();
+                var falta = filho.GetPreferredSize(Size.Empty).Width + filho.Margin.Horizontal - larguras.Skip(inicio).Take(ultima - inicio + 1).Sum();
+                if (falta > 0 && tabela.ColumnStyles[ultima].SizeType == SizeType.AutoSize)
+                    tabela.ColumnStyles[ultima] = new ColumnStyle(SizeType.Absolute, larguras[ultima] + falta);
+            }
         }
 
         private Size tamanhoDesenhado;

@@ -36,8 +36,25 @@ namespace GRBase.viewModel
 
         protected void NotificaPropriedadeMudou([CallerMemberName] string nomeDaPropriedade = null) => notify(nomeDaPropriedade);
 
-        /// <summary>Avisa que todas as propriedades mudaram (as telas releem tudo).</summary>
-        public void NotifyAll() => notify(string.Empty);
+        /// <summary>
+        /// Avisa que todas as propriedades mudaram, uma a uma: o aviso sem nome faria a BindingList refazer a lista
+        /// inteira, e a grade do Mono, recriando as linhas, perderia a célula em edição. Sem reentrar: a grade,
+        /// avisada durante a gravação da célula, pode gravar o valor de novo.
+        /// </summary>
+        public void NotifyAll()
+        {
+            if (notificandoTudo)
+                return;
+            notificandoTudo = true;
+            try
+            {
+                foreach (var propriedade in GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0))
+                    notify(propriedade.Name);
+            }
+            finally { notificandoTudo = false; }
+        }
+
+        private bool notificandoTudo;
 
         protected void RaisePropertiesChanged(params string[] nomesDasPropriedades)
         {
