@@ -255,6 +255,7 @@ namespace RenleLia.Tests
             lista.Exclui(new[] { 0 });
 
             Assert.Single(lista.Itens);
+            Assert.Equal(0, lista.Itens[0].ConsumoTotal);
             Assert.Equal(12000, estoque(3, 1));
             Assert.Equal(30000, estoque(5, 1));
             Assert.Null(ContabilidadeGerencial.ConsultaLancamentoContabilPorOrigem(Login.SessionId, "Consumo de rações da pecuária", id));

@@ -439,6 +439,7 @@ namespace RenleLia.ViewModels
 				var ids = itens_.Select(i => i.Item.Id).ToList();
 
 				PecuariaService.ExcluiConsumosDeRacoes(Login.SessionId, ids);
+				consumos.Itens.RemoveAll(c => ids.Contains(c.Id));
 
 				Itens.RemoveItens(itens_);
 				Itens.ResetBindings();
