@@ -16,8 +16,9 @@ namespace GRBase.generico
     public class GenericForm : Form, IView
     {
         /// <summary>
-        /// Depois do Load, em que as telas criam os bindings, relê os bindings de cada propriedade que o view model
-        /// avisar: o binding do Mono não escuta o INotifyPropertyChanged da fonte. O controle com o foco, que mudou
+        /// Depois do Load, em que as telas criam os bindings, relê os bindings da fonte quando o view model avisar
+        /// uma mudança (todos, como o .NET, que relê os bindings da fonte a cada aviso: há telas que avisam só uma das
+        /// propriedades que mudaram): o binding do Mono não escuta o INotifyPropertyChanged da fonte. O controle com o foco, que mudou
         /// o valor, fica como está. E o item escolhido numa lista vai para o view model na hora, como nas demais
         /// propriedades: o ComboBox não avisa a mudança de SelectedItem.
         /// </summary>
@@ -36,7 +37,7 @@ namespace GRBase.generico
             foreach (var fonte in bindings(this).Select(b => b.DataSource).OfType<INotifyPropertyChanged>().Distinct())
                 fonte.PropertyChanged += (s, a) =>
                 {
-                    foreach (var binding in bindings(this).Where(b => b.DataSource == s && b.BindingMemberInfo.BindingField == a.PropertyName))
+                    foreach (var binding in bindings(this).Where(b => b.DataSource == s))
                         if (!binding.Control.Focused || binding.DataSourceUpdateMode == DataSourceUpdateMode.Never)
                             binding.ReadValue();
                 };
