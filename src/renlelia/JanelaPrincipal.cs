@@ -22,6 +22,7 @@ namespace RenleLia
             pecuaria.DropDownItems.Add("Raças animais", null, (s, e) => abre<RacasAnimaisView>());
             pecuaria.DropDownItems.Add("Movimentos de rebanho", null, (s, e) => abre<MovimentosDeRebanhoView>());
             pecuaria.DropDownItems.Add("Pesagens/vacinações", null, (s, e) => abre<PesagensVacinacoesView>());
+            pecuaria.DropDownItems.Add("Consumos de rações", null, (s, e) => abre<ConsumosDeRacoesDaPecuariaView>());
             var janelas = new ToolStripMenuItem("Janelas");
             menu.Items.AddRange(new ToolStripItem[] { pecuaria, janelas });
             menu.MdiWindowListItem = janelas;

@@ -16,8 +16,9 @@ namespace GRBase.generico
     public class GenericForm : Form, IView
     {
         /// <summary>
-        /// Depois do Load, em que as telas criam os bindings, relê os bindings de cada propriedade que o view model
-        /// avisar: o binding do Mono não escuta o INotifyPropertyChanged da fonte. O controle com o foco, que mudou
+        /// Depois do Load, em que as telas criam os bindings, relê os bindings da fonte quando o view model avisar
+        /// uma mudança (todos, como o .NET, que relê os bindings da fonte a cada aviso: há telas que avisam só uma das
+        /// propriedades que mudaram): o binding do Mono não escuta o INotifyPropertyChanged da fonte. O controle com o foco, que mudou
         /// o valor, fica como está. E o item escolhido numa lista vai para o view model na hora, como nas demais
         /// propriedades: o ComboBox não avisa a mudança de SelectedItem.
         /// </summary>
@@ -30,17 +31,42 @@ namespace GRBase.generico
                 AutoSize = false;
                 ClientSize = new Size(Math.Max(tamanho.Width, tamanhoDesenhado.Width), Math.Max(tamanho.Height, tamanhoDesenhado.Height));
             }
+            if (Type.GetType("Mono.Runtime") != null)
+                alargaColunasDasCelulasMescladas(this);
             base.OnLoad(e);
             foreach (var fonte in bindings(this).Select(b => b.DataSource).OfType<INotifyPropertyChanged>().Distinct())
                 fonte.PropertyChanged += (s, a) =>
                 {
-                    foreach (var binding in bindings(this).Where(b => b.DataSource == s && b.BindingMemberInfo.BindingField == a.PropertyName))
+                    foreach (var binding in bindings(this).Where(b => b.DataSource == s))
                         if (!binding.Control.Focused || binding.DataSourceUpdateMode == DataSourceUpdateMode.Never)
                             binding.ReadValue();
                 };
             foreach (var binding in bindings(this).Where(b => b.Control is ComboBox && b.PropertyName == "SelectedItem"
                                                               && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged))
                 ((ComboBox)binding.Control).SelectedIndexChanged += (s, a) => binding.WriteValue();
+        }
+
+        /// <summary>
+        /// O TableLayoutPanel do Mono não conta, nas colunas autoajustáveis, o controle que ocupa várias colunas
+        /// (a grade de itens sob os rótulos e campos) e o corta: a última coluna que ele ocupa cresce até cabê-lo.
+        /// </summary>
+        private static void alargaColunasDasCelulasMescladas(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+                alargaColunasDasCelulasMescladas(filho);
+            if (controle is not TableLayoutPanel tabela)
+                return;
+            foreach (Control filho in tabela.Controls)
+            {
+                var inicio = tabela.GetColumn(filho);
+                var ultima = inicio + tabela.GetColumnSpan(filho) - 1;
+                if (inicio < 0 || ultima == inicio || ultima >= tabela.ColumnStyles.Count)
+                    continue;
+                var larguras = tabela.GetColumnWidths();
+                var falta = filho.GetPreferredSize(Size.Empty).Width + filho.Margin.Horizontal - larguras.Skip(inicio).Take(ultima - inicio + 1).Sum();
+                if (falta > 0 && tabela.ColumnStyles[ultima].SizeType == SizeType.AutoSize)
+                    tabela.ColumnStyles[ultima] = new ColumnStyle(SizeType.Absolute, larguras[ultima] + falta);
+            }
         }
 
         private Size tamanhoDesenhado;

@@ -439,6 +439,7 @@ namespace RenleLia.ViewModels
 				var ids = itens_.Select(i => i.Item.Id).ToList();
 
 				PecuariaService.ExcluiConsumosDeRacoes(Login.SessionId, ids);
+				consumos.Itens.RemoveAll(c => ids.Contains(c.Id));
 
 				Itens.RemoveItens(itens_);
 				Itens.ResetBindings();
@@ -603,6 +604,13 @@ namespace RenleLia.ViewModels
 				Item.IdLote = consumo.IdLote;
 				Item.NomeDoLocalDePecuaria = consumo.NomeDoLocalDePecuaria;
 				Item.NumeroDoLote = consumo.NumeroDoLote;
+				Item.NumeroDeBezerros = consumo.NumeroDeBezerros;
+				Item.NumeroDeBezerras = consumo.NumeroDeBezerras;
+				Item.NumeroDeNovilhos = consumo.NumeroDeNovilhos;
+				Item.NumeroDeNovilhas = consumo.NumeroDeNovilhas;
+				Item.NumeroDeBois = consumo.NumeroDeBois;
+				Item.NumeroDeVacas = consumo.NumeroDeVacas;
+				Item.NumeroDeTouros = consumo.NumeroDeTouros;
 				Item.ConsumoTotalBezerros = consumo.Itens.Sum(i => i.ConsumoTotalBezerros);
 				Item.ConsumoTotalBezerras = consumo.Itens.Sum(i => i.ConsumoTotalBezerras);
 				Item.ConsumoTotalNovilhos = consumo.Itens.Sum(i => i.ConsumoTotalNovilhos);
