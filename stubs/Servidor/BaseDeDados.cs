@@ -81,5 +81,19 @@ namespace Servidor
         {
             return registros.Select(id).DefaultIfEmpty(0).Max() + 1;
         }
+
+        /// <summary>Grava o registro: com um id novo na inclusão, no lugar do anterior na alteração. Diz qual das duas foi.</summary>
+        public static string Grava<T>(List<T> registros, T registro, Func<T, int> id, Action<T, int> defineId)
+        {
+            var anterior = registros.FirstOrDefault(r => id(registro) > 0 && id(r) == id(registro));
+            if (anterior == null)
+            {
+                defineId(registro, NovoId(registros, id));
+                registros.Add(registro);
+                return "Inclusão";
+            }
+            registros[registros.IndexOf(anterior)] = registro;
+            return "Alteração";
+        }
     }
 }

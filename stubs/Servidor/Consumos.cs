@@ -86,14 +86,11 @@ namespace Servidor
                 throw new Exception("Nenhum consumo informado!");
 
             var registro = BaseDeDados.Transporta<ConsumoDeRacoesDaPecuariaDTO>(consumo);
-            var operacao = registro.Id > 0 && dados.ConsumosDeRacoes.RemoveAll(c => c.Id == registro.Id) > 0 ? "Alteração" : "Inclusão";
-            if (operacao == "Inclusão")
-                registro.Id = BaseDeDados.NovoId(dados.ConsumosDeRacoes, c => c.Id);
             registro.DataDeReferencia = registro.DataDeReferencia.Date;
             registro.NomeDoLocalDePecuaria = local.Nome;
             registro.NumeroDoLote = dados.LotesDeAnimais.FirstOrDefault(l => l.Id == registro.IdLote)?.Numero;
             registro.TimeStamp = BitConverter.GetBytes(DateTime.UtcNow.Ticks);
-            dados.ConsumosDeRacoes.Add(registro);
+            var operacao = BaseDeDados.Grava(dados.ConsumosDeRacoes, registro, c => c.Id, (c, id) => c.Id = id);
 
             Estoques.Estorna(Origem, registro.Id);
             foreach (var item in registro.Itens.Where(i => i.ConsumoTotal != 0))

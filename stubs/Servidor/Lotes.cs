@@ -54,13 +54,8 @@ namespace Servidor
                 throw new Exception($"O número {lote.Numero.Trim()} já é de outro lote deste local!");
 
             var registro = new LoteDeAnimaisDTO { Id = lote.Id, IdLocal = lote.IdLocal, Numero = lote.Numero.Trim() };
-            if (registro.Id == 0)
-                registro.Id = BaseDeDados.NovoId(dados.LotesDeAnimais, l => l.Id);
-            else
-                dados.LotesDeAnimais.Remove(dados.LotesDeAnimais.FirstOrDefault(l => l.Id == registro.Id)
-                    ?? throw new Exception($"Lote {registro.Id} não encontrado!"));
             registro.TimeStamp = BitConverter.GetBytes(DateTime.UtcNow.Ticks);
-            dados.LotesDeAnimais.Add(registro);
+            BaseDeDados.Grava(dados.LotesDeAnimais, registro, l => l.Id, (l, id) => l.Id = id);
             BaseDeDados.Salva();
             return new IdentificadorDTO { Id = registro.Id, TimeStamp = registro.TimeStamp };
         }

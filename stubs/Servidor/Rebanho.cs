@@ -147,15 +147,7 @@ namespace Servidor
         {
             registro.IdPesagemVacinacao = idPesagemVacinacao;
             registro.TimeStamp = BitConverter.GetBytes(DateTime.UtcNow.Ticks);
-            var anterior = movimentos.FirstOrDefault(m => m.Id == registro.Id && registro.Id > 0);
-            if (anterior == null)
-            {
-                registro.Id = BaseDeDados.NovoId(movimentos, m => m.Id);
-                movimentos.Add(registro);
-                return "Inclusão";
-            }
-            movimentos[movimentos.IndexOf(anterior)] = registro;
-            return "Alteração";
+            return BaseDeDados.Grava(movimentos, registro, m => m.Id, (m, id) => m.Id = id);
         }
 
         private static TipoDeMovimentoDeRebanhoVO valida(DateTime data, int idTipo, int idLocal, int quantidadeDeAnimais)
@@ -207,14 +199,7 @@ namespace Servidor
                 Categoria = animal.Categoria,
                 Procedencia = animal.Procedencia
             };
-            var anterior = animais.FirstOrDefault(a => a.Id == animal.Id && animal.Id > 0);
-            if (anterior == null)
-            {
-                registro.Id = BaseDeDados.NovoId(animais, a => a.Id);
-                animais.Add(registro);
-            }
-            else
-                animais[animais.IndexOf(anterior)] = registro;
+            BaseDeDados.Grava(BaseDeDados.Dados.Animais, registro, a => a.Id, (a, id) => a.Id = id);
             return registro.Id;
         }
 
@@ -348,14 +333,7 @@ namespace Servidor
             var registro = BaseDeDados.Transporta<TransferenciaDeAnimaisDTO>(transferencia);
             registro.IdMovimentoDeOrigem = GravaMovimentoDaTransferencia(registro, TipoDeMovimentoDeRebanhoVO.SaidaPorTransferencia, null);
             registro.IdMovimentoDeDestino = GravaMovimentoDaTransferencia(registro, TipoDeMovimentoDeRebanhoVO.EntradaPorTransferencia, null);
-            var anterior = dados.TransferenciasDeAnimais.FirstOrDefault(t => t.Id == registro.Id && registro.Id > 0);
-            if (anterior == null)
-            {
-                registro.Id = BaseDeDados.NovoId(dados.TransferenciasDeAnimais, t => t.Id);
-                dados.TransferenciasDeAnimais.Add(registro);
-            }
-            else
-                dados.TransferenciasDeAnimais[dados.TransferenciasDeAnimais.IndexOf(anterior)] = registro;
+            BaseDeDados.Grava(dados.TransferenciasDeAnimais, registro, t => t.Id, (t, id) => t.Id = id);
             BaseDeDados.Salva();
             return ConsultaTransferencia(registro.Id);
         }

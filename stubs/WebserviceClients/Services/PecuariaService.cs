@@ -25,13 +25,8 @@ namespace WebserviceClients.Services
         {
             var registro = BaseDeDados.Transporta<LocalDePecuariaDTO>(local);
             registro.Valida();
-            var locais = BaseDeDados.Dados.LocaisDePecuaria;
-            if (registro.Id == 0)
-                registro.Id = BaseDeDados.NovoId(locais, l => l.Id);
-            else
-                locais.Remove(consultaLocal(registro.Id));
             registro.IdCentroDeCusto = BaseDeDados.Dados.UnidadesDeNegocio.First(u => u.Id == registro.IdUnidadeDeNegocio).IdCentroDeCusto;
-            locais.Add(registro);
+            BaseDeDados.Grava(BaseDeDados.Dados.LocaisDePecuaria, registro, l => l.Id, (l, id) => l.Id = id);
             BaseDeDados.Salva();
             return ConsultaLocalDePecuaria(sessionId, registro.Id);
         }
@@ -75,12 +70,7 @@ namespace WebserviceClients.Services
         {
             var registro = BaseDeDados.Transporta<RacaAnimalDTO>(raca);
             registro.Valida();
-            var racas = BaseDeDados.Dados.RacasAnimais;
-            if (registro.Id == 0)
-                registro.Id = BaseDeDados.NovoId(racas, r => r.Id);
-            else
-                racas.Remove(consultaRaca(registro.Id));
-            racas.Add(registro);
+            BaseDeDados.Grava(BaseDeDados.Dados.RacasAnimais, registro, r => r.Id, (r, id) => r.Id = id);
             BaseDeDados.Salva();
             return BaseDeDados.Transporta<RacaAnimalDTO>(registro);
         }
