@@ -64,7 +64,7 @@ namespace GRBase.generico
                     continue;
                 var larguras = tabela.GetColumnWidths();
                 var falta = filho.GetPreferredSize(Size.Empty).Width + filho.Margin.Horizontal - larguras.Skip(inicio).Take(ultima - inicio + 1).Sum();
-                if (falta > 0 && tabela.ColumnStyles[ultima].SizeType == SizeType.AutoSize)
+                if (falta > 0 && (tabela.ColumnStyles[ultima].SizeType == SizeType.AutoSize || tabela.AutoSize))
                     tabela.ColumnStyles[ultima] = new ColumnStyle(SizeType.Absolute, larguras[ultima] + falta);
             }
         }
