@@ -23,6 +23,8 @@ namespace RenleLia
             pecuaria.DropDownItems.Add("Movimentos de rebanho", null, (s, e) => abre<MovimentosDeRebanhoView>());
             pecuaria.DropDownItems.Add("Pesagens/vacinações", null, (s, e) => abre<PesagensVacinacoesView>());
             pecuaria.DropDownItems.Add("Consumos de rações", null, (s, e) => abre<ConsumosDeRacoesDaPecuariaView>());
+            pecuaria.DropDownItems.Add("Desempenho por animal", null, (s, e) => abre<DesempenhoPorAnimalView>());
+            pecuaria.DropDownItems.Add("Desempenho por local", null, (s, e) => abre<DesempenhoPorLocalView>());
             var janelas = new ToolStripMenuItem("Janelas");
             menu.Items.AddRange(new ToolStripItem[] { pecuaria, janelas });
             menu.MdiWindowListItem = janelas;

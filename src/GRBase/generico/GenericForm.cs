@@ -199,6 +199,21 @@ namespace GRBase.generico
             }
         }
 
+        /// <summary>
+        /// Auto-filtro de uma coluna: o usuário marca os valores que ficam na lista (ao menos um); true quando confirma,
+        /// com as marcas gravadas nas opções.
+        /// </summary>
+        public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes)
+        {
+            var itens = new ExtendedSelectableList();
+            itens.AddRange(opcoes.Select((o, i) => new ExtendedSelectableList.Item { Id = i, Nome = o.ToString(), IsSelecionado = o.IsSelecionado }));
+            if (SelecionaMultiplosItens("Filtrar", itens, null) == null)
+                return false;
+            for (var i = 0; i < opcoes.Count; i++)
+                opcoes[i].IsSelecionado = itens[i].IsSelecionado;
+            return true;
+        }
+
         /// <summary>Consultar lançamento contábil: mostra o lançamento (cabeçalho, linhas e total).</summary>
         public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento)
         {

@@ -79,16 +79,18 @@ namespace Infra.Type
 
         /// <summary>
         /// Mostra só os itens em que algum valor contém o texto (sem diferenciar maiúsculas), mantendo as
-        /// primeiras <paramref name="linhasFixas"/> linhas; um texto vazio mostra todos de novo.
+        /// primeiras <paramref name="linhasFixas"/> linhas; um texto vazio mostra todos de novo. Numa lista com
+        /// sumários (linhas de um tipo derivado do da lista), as linhas fixas são eles, onde estiverem.
         /// </summary>
         public void Search(string texto, int linhasFixas = 0)
         {
             itensSemBusca ??= Items.ToList();
             var propriedades = TypeDescriptor.GetProperties(typeof(T)).Cast<PropertyDescriptor>().ToList();
+            var temSumarios = itensSemBusca.Any(isSumario);
             var encontrados = string.IsNullOrEmpty(texto)
                 ? itensSemBusca
-                : itensSemBusca.Take(linhasFixas).Concat(itensSemBusca.Skip(linhasFixas).Where(i => propriedades.Any(p =>
-                    System.Convert.ToString(p.GetValue(i))?.IndexOf(texto, System.StringComparison.CurrentCultureIgnoreCase) >= 0)));
+                : itensSemBusca.Where((item, indice) => (temSumarios ? isSumario(item) : indice < linhasFixas) || propriedades.Any(p =>
+                    System.Convert.ToString(p.GetValue(item))?.IndexOf(texto, System.StringComparison.CurrentCultureIgnoreCase) >= 0));
             var lista = encontrados.ToList();
             Items.Clear();
             foreach (var item in lista)
@@ -114,6 +116,14 @@ namespace Infra.Type
         {
             itensSemBusca = null;
             base.ClearItems();
+        }
+
+        private static bool isSumario(T item) => item != null && item.GetType() != typeof(T);
+
+        /// <summary>Ordena pela propriedade como Sort(nome); as linhas de sumário (já fixas pelo tipo) ficam onde estão.</summary>
+        public void Sort(string nomeDaPropriedade, int linhasDeSumario)
+        {
+            Sort(nomeDaPropriedade);
         }
 
         /// <summary>Ordena pela propriedade; repetida a mesma propriedade, inverte a direção.</summary>

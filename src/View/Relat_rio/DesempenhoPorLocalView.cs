@@ -8,7 +8,6 @@ using GRBase.components;
 using ExcelUtility;
 using Presentation.Infra.Context;
 using Infra.TypeExtension;
-using Facilities.windows;
 using GRBase.generico;
 using Domain;
 using System.Collections.Generic;

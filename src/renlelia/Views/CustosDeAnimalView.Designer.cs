@@ -231,7 +231,7 @@ namespace RenleLia.Views
             imageList.ImageStream =
                 ((System.Windows.Forms.ImageListStreamer) (resources.GetObject("imageList.ImageStream")));
             imageList.TransparentColor = System.Drawing.Color.Transparent;
-            imageList.Images.SetKeyName(0, "filter.png");
+            imageList.Images.Add("filter.png", global::RenleLia.Properties.Resources.filter);
             
             // 
             // tsDireitaSuperior

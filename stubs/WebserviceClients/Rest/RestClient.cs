@@ -19,6 +19,7 @@ namespace WebserviceClients.Rest
             Rebanho.Registra(rotas);
             HistoricoDeTransacoes.RegistraRotas(rotas);
             Consumos.Registra(rotas);
+            Relatorios.Registra(rotas);
         }
 
         public static T Get<T>(string recurso, params object[] parametros)

@@ -135,7 +135,7 @@ namespace RenleLia.Views
             // 
             this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList.ImageStream")));
             this.imageList.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList.Images.SetKeyName(0, "filter.png");
+            this.imageList.Images.Add("filter.png", global::RenleLia.Properties.Resources.filter);
             // 
             // tbLocalizar
             // 

@@ -5,7 +5,6 @@ using DataTransfer.DTO;
 using GRBase.viewModel;
 using Infra.Type;
 using RenleLia.Interfaces;
-using Domain.definetype;
 using WebserviceClients.Services;
 using Domain.service;
 using Infra.TypeExtension;

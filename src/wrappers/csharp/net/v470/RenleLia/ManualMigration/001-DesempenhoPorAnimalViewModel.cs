@@ -1,11 +1,9 @@
 using DataTransfer.DTO;
-using DataTransfer.Model;
-using DataTransfer.MultiExport;
 using Domain.selectable;
 using Domain.service;
 using Facilities.classes;
-using Facilities.Caches.Cache;  // Importa o sistema de cache
-using IxsaVan.viewModel;
+using static Facilities.Caches.Cache;  // Importa o sistema de cache
+using GRBase.viewModel;
 using RenleLia.Interfaces;
 using Infra.Type;
 using Infra.TypeExtension;
