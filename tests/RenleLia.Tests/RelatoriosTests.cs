@@ -119,6 +119,8 @@ namespace RenleLia.Tests
                 return true;
             };
             relatorio.Filtra("NomeDoLocal");
+            view.AoFiltrar = opcoes => false;
+            relatorio.Filtra("Codigo");
             Assert.Equal(new[] { "BR2", null }, relatorio.Itens.Select(i => i.Codigo));
             Assert.True(relatorio.FiltroAtivado("NomeDoLocal"));
             Assert.Equal(179.03m, relatorio.Itens[1].ValorRacoes);
