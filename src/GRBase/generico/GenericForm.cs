@@ -47,10 +47,33 @@ namespace GRBase.generico
         }
 
         /// <summary>
-        /// O TableLayoutPanel do Mono não conta, nas colunas autoajustáveis, o controle que ocupa várias colunas
-        /// (a grade de itens sob os rótulos e campos) e o corta: a última coluna que ele ocupa cresce até cabê-lo.
+        /// As larguras desenhadas dos controles que ocupam várias colunas de um TableLayoutPanel, guardadas quando
+        /// o formulário recebe os seus controles (ainda com o layout suspenso): o Mono os encolhe à soma das colunas.
         /// </summary>
-        private static void alargaColunasDasCelulasMescladas(Control controle)
+        private readonly Dictionary<Control, int> largurasDesenhadas = new Dictionary<Control, int>();
+
+        public GenericForm()
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+                ControlAdded += (s, e) => guardaLarguras(e.Control);
+        }
+
+        private void guardaLarguras(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                if (controle is TableLayoutPanel tabela && tabela.GetColumnSpan(filho) > 1 && !filho.AutoSize)
+                    largurasDesenhadas[filho] = filho.Width;
+                guardaLarguras(filho);
+            }
+        }
+
+        /// <summary>
+        /// O TableLayoutPanel do Mono não conta, nas colunas autoajustáveis, o controle que ocupa várias colunas
+        /// (a grade de itens sob os rótulos e campos) e o corta: a última coluna que ele ocupa cresce até cabê-lo
+        /// (na largura desenhada, quando maior; numa tabela autoajustável, também a coluna em porcentagem).
+        /// </summary>
+        private void alargaColunasDasCelulasMescladas(Control controle)
         {
             foreach (Control filho in controle.Controls)
                 alargaColunasDasCelulasMescladas(filho);
@@ -63,9 +86,15 @@ namespace GRBase.generico
                 if (inicio < 0 || ultima == inicio || ultima >= tabela.ColumnStyles.Count)
                     continue;
                 var larguras = tabela.GetColumnWidths();
-                var falta = filho.GetPreferredSize(Size.Empty).Width + filho.Margin.Horizontal - larguras.Skip(inicio).Take(ultima - inicio + 1).Sum();
-                if (falta > 0 && tabela.ColumnStyles[ultima].SizeType == SizeType.AutoSize)
+                largurasDesenhadas.TryGetValue(filho, out var desenhada);
+                var falta = Math.Max(filho.GetPreferredSize(Size.Empty).Width, desenhada) + filho.Margin.Horizontal - larguras.Skip(inicio).Take(ultima - inicio + 1).Sum();
+                var estilo = tabela.ColumnStyles[ultima].SizeType;
+                if (falta > 0 && (estilo == SizeType.AutoSize || (estilo == SizeType.Percent && tabela.AutoSize)))
+                {
                     tabela.ColumnStyles[ultima] = new ColumnStyle(SizeType.Absolute, larguras[ultima] + falta);
+                    if (desenhada > filho.Width)
+                        filho.Width = desenhada;
+                }
             }
         }
 
