@@ -106,7 +106,7 @@ namespace RenleLia.Views
 				SortMode = DataGridViewColumnSortMode.NotSortable,
 				Tag = indice,
 				Visible = visible,
-				Width = width
+				Width = Math.Max(width, 80)
 			};
 		}
 
