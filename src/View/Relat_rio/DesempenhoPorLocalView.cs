@@ -8,7 +8,6 @@ using GRBase.components;
 using ExcelUtility;
 using Presentation.Infra.Context;
 using Infra.TypeExtension;
-using Facilities.windows;
 using GRBase.generico;
 using Domain;
 using System.Collections.Generic;
@@ -107,7 +106,7 @@ namespace RenleLia.Views
 				SortMode = DataGridViewColumnSortMode.NotSortable,
 				Tag = indice,
 				Visible = visible,
-				Width = width
+				Width = Math.Max(width, 80)
 			};
 		}
 
