@@ -54,7 +54,7 @@ namespace Servidor
         public static Dictionary<int, Posicao> Posicoes(DateTime data, ICollection<int> movimentosIgnorados = null)
         {
             var posicoes = new Dictionary<int, Posicao>();
-            foreach (var movimento in emOrdem().Where(m => m.Data.Date <= data.Date && movimentosIgnorados?.Contains(m.Id) != true))
+            foreach (var movimento in EmOrdem().Where(m => m.Data.Date <= data.Date && movimentosIgnorados?.Contains(m.Id) != true))
             {
                 var natureza = movimento.TipoDeMovimento?.Natureza;
                 foreach (var item in movimento.Itens)
@@ -210,7 +210,8 @@ namespace Servidor
             BaseDeDados.Dados.Animais.RemoveAll(a => !movimentados.Contains(a.Id));
         }
 
-        private static IEnumerable<MovimentoDeRebanhoDTO> emOrdem()
+        /// <summary>Os movimentos em ordem de data e, na mesma data, de gravação.</summary>
+        public static IEnumerable<MovimentoDeRebanhoDTO> EmOrdem()
         {
             return BaseDeDados.Dados.MovimentosDeRebanho.OrderBy(m => m.Data).ThenBy(m => m.Id);
         }
@@ -258,7 +259,7 @@ namespace Servidor
             });
 
             var pesos = new Dictionary<int, decimal>();
-            foreach (var movimento in emOrdem())
+            foreach (var movimento in EmOrdem())
             {
                 var natureza = movimento.TipoDeMovimento.Natureza;
                 var ganhoDePeso = movimento.Itens.Sum(i => i.Peso - (pesos.TryGetValue(i.Animal.Id, out var anterior) ? anterior : i.Peso));
@@ -400,7 +401,7 @@ namespace Servidor
             var dados = BaseDeDados.Dados;
             if (animal == null)
                 return new MovimentosDeAnimalDTO();
-            var movimentos = emOrdem().Where(m => m.Itens.Any(i => i.Animal.Id == animal.Id)).ToList();
+            var movimentos = EmOrdem().Where(m => m.Itens.Any(i => i.Animal.Id == animal.Id)).ToList();
             var entrada = movimentos.FirstOrDefault(m => m.TipoDeMovimento.Natureza == "Entrada");
             return new MovimentosDeAnimalDTO
             {

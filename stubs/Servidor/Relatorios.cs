@@ -48,7 +48,7 @@ namespace Servidor
         /// <summary>Os movimentos de cada animal em ordem (data, id), com o item do animal.</summary>
         private static Dictionary<int, List<(MovimentoDeRebanhoDTO Movimento, MovimentoDeRebanhoDTO.Item Item)>> movimentosPorAnimal()
         {
-            return BaseDeDados.Dados.MovimentosDeRebanho.OrderBy(m => m.Data).ThenBy(m => m.Id)
+            return Rebanho.EmOrdem()
                 .SelectMany(m => m.Itens.Select(i => (Movimento: m, Item: i)))
                 .GroupBy(x => x.Item.Animal.Id)
                 .ToDictionary(g => g.Key, g => g.ToList());

@@ -15,6 +15,8 @@ namespace GRBase.generico
     /// </summary>
     public class GenericForm : Form, IView
     {
+        private static readonly bool isMono = Type.GetType("Mono.Runtime") != null;
+
         /// <summary>
         /// Depois do Load, em que as telas criam os bindings, relê os bindings da fonte quando o view model avisar
         /// uma mudança (todos, como o .NET, que relê os bindings da fonte a cada aviso: há telas que avisam só uma das
@@ -24,14 +26,14 @@ namespace GRBase.generico
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            if (AutoSize && Type.GetType("Mono.Runtime") != null)
+            if (AutoSize && isMono)
             {
                 // o Mono encolhe o formulário autoajustável além do conteúdo: não fica menor que o desenhado
                 var tamanho = ClientSize;
                 AutoSize = false;
                 ClientSize = new Size(Math.Max(tamanho.Width, tamanhoDesenhado.Width), Math.Max(tamanho.Height, tamanhoDesenhado.Height));
             }
-            if (Type.GetType("Mono.Runtime") != null)
+            if (isMono)
                 alargaColunasDasCelulasMescladas(this);
             base.OnLoad(e);
             foreach (var fonte in bindings(this).Select(b => b.DataSource).OfType<INotifyPropertyChanged>().Distinct())
@@ -54,7 +56,7 @@ namespace GRBase.generico
 
         public GenericForm()
         {
-            if (Type.GetType("Mono.Runtime") != null)
+            if (isMono)
                 ControlAdded += (s, e) => guardaLarguras(e.Control);
         }
 

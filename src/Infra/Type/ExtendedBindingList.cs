@@ -156,8 +156,8 @@ namespace Infra.Type
             if (propriedade == null)
                 return;
             var comparador = Comparer<object>.Create((a, b) => Comparer.Default.Compare(a, b));
-            var fixos = Items.Select((item, indice) => new { item, indice }).Where(x => x.item?.GetType() != typeof(T)).ToList();
-            var ordenaveis = Items.Where(i => i?.GetType() == typeof(T));
+            var fixos = Items.Select((item, indice) => new { item, indice }).Where(x => isSumario(x.item)).ToList();
+            var ordenaveis = Items.Where(i => !isSumario(i));
             var ordenados = direcao == ListSortDirection.Ascending
                 ? ordenaveis.OrderBy(i => propriedade.GetValue(i), comparador).ToList()
                 : ordenaveis.OrderByDescending(i => propriedade.GetValue(i), comparador).ToList();
