@@ -286,7 +286,7 @@ namespace Servidor
                     NumeroDeAnimaisSaida = natureza == "Saída" ? movimento.Itens.Count : 0,
                     PesoEntrada = natureza == "Entrada" ? movimento.Itens.Sum(i => i.Peso) : 0,
                     PesoSaida = natureza == "Saída" ? movimento.Itens.Sum(i => i.Peso) : 0,
-                    GanhoDePeso = natureza == "Pesagem" ? ganhoDePeso : 0,
+                    GanhoDePeso = natureza != "Entrada" ? ganhoDePeso : 0,
                     ValorEntrada = natureza == "Entrada" ? movimento.Itens.Sum(i => i.Valor) : 0,
                     ValorSaida = natureza == "Saída" ? movimento.Itens.Sum(i => i.Valor) : 0
                 });

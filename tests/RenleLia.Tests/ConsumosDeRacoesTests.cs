@@ -152,14 +152,14 @@ namespace RenleLia.Tests
         [Fact]
         public void EditorContaOsAnimaisPorCategoriaETotalizaORateio()
         {
-            movimenta(TipoDeMovimentoDeRebanhoVO.Compra, 1, 10, "B1:Boi", "B2:Boi", "V1:Vaca", "Z1:Bezerro", "Z2:Bezerro", "Z3:Bezerro");
+            movimenta(TipoDeMovimentoDeRebanhoVO.Compra, 1, 10, "B1:Boi", "B2:Boi", "V1:Vaca", "N1:Novilha", "Z1:Bezerro", "Z2:Bezerro", "Z3:Bezerro");
             var view = new ConsumosView();
             ConsumoDeRacoesDaPecuariaDTO novo = null;
             view.AoEditar = (dto, consulta) => { novo = dto; return false; };
             new ConsumosDeRacoesDaPecuariaViewModel(view).Inclui();
             var editor = new ConsumoDeRacoesDaPecuariaViewModel(new ConsumoView(), novo, false) { DataDeReferencia = data(3), IdLocalDePecuaria = 1 };
 
-            Assert.Equal(new[] { 3m, 0m, 0m, 0m, 2m, 1m, 0m }, new[] { editor.NumeroDeBezerros, editor.NumeroDeBezerras, editor.NumeroDeNovilhos,
+            Assert.Equal(new[] { 3m, 0m, 0m, 1m, 2m, 1m, 0m }, new[] { editor.NumeroDeBezerros, editor.NumeroDeBezerras, editor.NumeroDeNovilhos,
                 editor.NumeroDeNovilhas, editor.NumeroDeBois, editor.NumeroDeVacas, editor.NumeroDeTouros });
             Assert.Equal(new[] { "Ração de engorda", "Ração de engorda", "Sal mineral", "Silagem de milho", "Silagem de milho", null },
                 editor.Itens.Select(i => i.NomeDoItemDeEstoque));
@@ -170,13 +170,13 @@ namespace RenleLia.Tests
             Assert.Equal(20 + 7, engorda.ConsumoTotal);
 
             var silagem = racao(editor, "Silagem de milho");
-            silagem.ConsumoTotal = 60;           // 60 kg rateados pelas 6 cabeças: 10 por cabeça das categorias presentes
-            Assert.Equal(new[] { 10m, 0m, 10m, 10m }, new[] { silagem.ConsumoPorBezerro, silagem.ConsumoPorNovilho, silagem.ConsumoPorBoi, silagem.ConsumoPorVaca });
+            silagem.ConsumoTotal = 60;           // 60 kg rateados pelas 7 cabeças das categorias presentes; fica o total digitado, não a soma arredondada (61)
+            Assert.Equal(new[] { 60m / 7, 0m, 60m / 7, 60m / 7 }, new[] { silagem.ConsumoPorBezerro, silagem.ConsumoPorNovilho, silagem.ConsumoPorBoi, silagem.ConsumoPorVaca });
             Assert.Equal(60, silagem.ConsumoTotal);
 
             Assert.Equal("TOTAL", editor.Sumario.NomeDoLocalDeArmazenagem);
             Assert.Equal(87, editor.Sumario.ConsumoTotal);
-            Assert.Equal(20m, editor.Sumario.ConsumoPorBoi);
+            Assert.Equal(10m + 60m / 7, editor.Sumario.ConsumoPorBoi);
         }
 
         [Fact]

@@ -56,7 +56,8 @@ namespace RenleLia.Tests
             }
 
             public bool EditaLoteDeAnimais(LoteDeAnimaisDTO lote) => false;
-            public void ApresentaMovimentoPorAnimal(int idAnimal) { }
+            public int? AnimalApresentado { get; private set; }
+            public void ApresentaMovimentoPorAnimal(int idAnimal) => AnimalApresentado = idAnimal;
             public string EditaObservacoes(string titulo, string texto, int tamanhoMinimo, int tamanhoMaximo, bool isModoConsulta) => Observacoes;
             public void AtribuiVisibilidadeDasColunas() { }
         }
@@ -269,7 +270,7 @@ namespace RenleLia.Tests
         public void TransferenciaGeraSaidaNaOrigemEEntradaNoDestino()
         {
             var editor = new MovimentoView();
-            compra(editor, 1, 10, "BR1", "BR2");
+            compra(editor, 1, 10, "BR1", "BR2", "BR3");
             var view = new MovimentosView
             {
                 AoEditarTransferencia = (dto, consulta) =>
@@ -279,6 +280,9 @@ namespace RenleLia.Tests
                     transferencia.Data = data(2);
                     transferencia.IdLocalDeDestino = 2;
                     transferencia.IncluiAnimal();
+                    transferencia.Ordena("Peso");             // BR3 (420 kg), BR2, BR1
+                    transferencia.ExcluiAnimal(0);
+                    transferencia.ConsultaHistoricoDeAnimal(0);
                     transferencia.Salva();
                     return editor.Fechada == true;
                 }
@@ -289,8 +293,9 @@ namespace RenleLia.Tests
             Assert.Equal(new string[0], view.Mensagens.Concat(editor.Mensagens));
 
             Assert.Equal(new[] { "Saldo inicial", "Compra", "Saída por transferência" }, lista.Movimentos.Select(m => m.TipoDeMovimento));
-            Assert.Equal(0, lista.Movimentos[2].NumeroDeAnimaisSaldo);
-            Assert.Empty(emEstoque(1, 0));
+            Assert.Equal(BaseDeDados.Dados.Animais.Single(a => a.Codigo == "BR2").Id, editor.AnimalApresentado);
+            Assert.Equal(1, lista.Movimentos[2].NumeroDeAnimaisSaldo);
+            Assert.Equal(new[] { "BR3" }, emEstoque(1, 0));
             Assert.Equal(new[] { "BR1", "BR2" }, emEstoque(2, 0));
             var transferida = BaseDeDados.Dados.TransferenciasDeAnimais.Single();
             Assert.Equal(TipoDeMovimentoDeRebanhoVO.EntradaPorTransferencia.Id,

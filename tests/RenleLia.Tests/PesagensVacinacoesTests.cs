@@ -113,6 +113,9 @@ namespace RenleLia.Tests
 
             var lista = new PesagensVacinacoesViewModel(listaView);
             Assert.Equal(new[] { "Curral 1", "Pasto 2" }, lista.Itens.Select(i => i.NomeDoLocalDePecuaria));
+            lista.TextoParaBusca = "Pasto";
+            Assert.Equal(new[] { "Pasto 2" }, lista.Itens.Select(i => i.NomeDoLocalDePecuaria));
+            lista.TextoParaBusca = "";
 
             lista.SelecionaLocaisDaPecuaria();
             Assert.Equal("Pasto 2", lista.NomesDosLocaisDePecuaria);

@@ -279,7 +279,7 @@ namespace RenleLia.ViewModels
             public virtual decimal ConsumoPorVaca { get { return item.ConsumoPorVaca; } set { item.ConsumoPorVaca = value; atualiza(); } }
             public virtual decimal ConsumoPorTouro { get { return item.ConsumoPorTouro; } set { item.ConsumoPorTouro = value; atualiza(); } }
 
-            public virtual int ConsumoTotal { get { return item.ConsumoTotal; } set { item.ConsumoTotal = value; rateiaConsumo(); atualiza(); } }
+            public virtual int ConsumoTotal { get { return item.ConsumoTotal; } set { item.ConsumoTotal = value; rateiaConsumo(); NotifyAll(); viewModel.Sumario.NotifyAll(); } }
 
             public void CalculaConsumoTotal()
             {

@@ -523,7 +523,7 @@ namespace RenleLia.ViewModels
 				view.showWaitCursor();
 
 				Itens.RaiseListChangedEvents = false;
-				Itens.Search(TextoParaBusca, 1);
+				Itens.Search(TextoParaBusca);
 			}
 			catch (Exception ex)
 			{

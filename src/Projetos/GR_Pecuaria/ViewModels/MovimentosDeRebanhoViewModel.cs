@@ -487,7 +487,7 @@ namespace RenleLia.ViewModels
 
                 if (!string.IsNullOrEmpty(textoBusca))
                 {
-                    Movimentos.Search(this.textoBusca);
+                    Movimentos.Search(this.textoBusca, 1);
                 }
 
                 Movimentos.RaiseListChangedEvents = true;

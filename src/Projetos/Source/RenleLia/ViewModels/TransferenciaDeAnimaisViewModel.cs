@@ -401,7 +401,7 @@ namespace RenleLia.ViewModels
         {
           return;
         }
-        transferencia.Itens.RemoveAt(indice);
+        transferencia.Itens.Remove(Itens[indice].Item);
         Itens.RemoveAt(indice);
         view.showWaitCursor();
       }
@@ -449,7 +449,7 @@ namespace RenleLia.ViewModels
         {
           return;
         }
-        var item = transferencia.Itens[indice];
+        var item = Itens[indice].Item;
         view.ApresentaMovimentoPorAnimal(item.IdAnimal);
       }
       catch (Exception e)
