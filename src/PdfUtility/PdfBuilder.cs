@@ -35,20 +35,31 @@ namespace PdfUtility
             var fontePequena = new XFont(Fonte, 7);
             var fonteDoCabecalho = new XFont(Fonte, 7.5, XFontStyleEx.Bold);
             var fonte = new XFont(Fonte, 7.5);
-            var alturaDaLinha = fonte.GetHeight() + 5;
 
             var colunas = grid.Columns.Cast<DataGridViewColumn>()
                 .Where(c => c.Visible)
                 .OrderBy(c => c.DisplayIndex)
                 .ToList();
             var larguraUtil = largura - 2 * Margem;
-            var escala = larguraUtil / Math.Max(1, colunas.Sum(c => c.Width));
-            var larguras = colunas.Select(c => c.Width * escala).ToList();
 
             var linhas = grid.Rows.Cast<DataGridViewRow>()
                 .Where(l => !l.IsNewRow && l.Visible)
                 .Select(l => colunas.Select(c => Convert.ToString(l.Cells[c.Index].FormattedValue) ?? string.Empty).ToList())
                 .ToList();
+
+            // Cada coluna tão larga quanto o seu texto mais largo (o título, quebrado em palavras, pela mais larga);
+            // se as colunas juntas não cabem na página, a fonte e as larguras encolhem juntas até caber.
+            var medidor = XGraphics.CreateMeasureContext(new XSize(largura, altura), XGraphicsUnit.Point, XPageDirection.Downwards);
+            var textos = colunas.Select((c, i) => (c.HeaderText ?? string.Empty).Split(' ').Select(p => medidor.MeasureString(p, fonteDoCabecalho).Width)
+                .Concat(linhas.Select(l => medidor.MeasureString(l[i], fonte).Width)).Max()).ToList();
+            var reducao = Math.Min(1, (larguraUtil - 4 * colunas.Count) / Math.Max(1, textos.Sum()));
+            if (reducao < 1)
+            {
+                fonteDoCabecalho = new XFont(Fonte, 7.5 * reducao, XFontStyleEx.Bold);
+                fonte = new XFont(Fonte, 7.5 * reducao);
+            }
+            var larguras = textos.Select(t => t * reducao + 4).ToList();
+            var alturaDaLinha = fonte.GetHeight() + 5;
 
             var documento = new PdfDocument();
             documento.Info.Title = titulo ?? string.Empty;
@@ -81,7 +92,7 @@ namespace PdfUtility
                         y += 6;
                     }
 
-                    // Cabeçalho da tabela, com os títulos das colunas quebrados em até 3 linhas.
+                    // Cabeçalho da tabela, com os títulos das colunas quebrados em palavras.
                     var cabecalhos = colunas.Select((c, i) => Quebra(g, c.HeaderText, fonteDoCabecalho, larguras[i] - 4)).ToList();
                     var alturaDoCabecalho = (cabecalhos.Select(c => c.Count).DefaultIfEmpty(1).Max()) * fonteDoCabecalho.GetHeight() + 5;
                     var x = Margem;
@@ -108,7 +119,7 @@ namespace PdfUtility
                                 g.DrawRectangle(XPens.LightGray, XBrushes.WhiteSmoke, celula);
                             else
                                 g.DrawRectangle(XPens.LightGray, celula);
-                            g.DrawString(Corta(g, linhas[proxima][c], fonte, larguras[c] - 4), fonte, XBrushes.Black,
+                            g.DrawString(linhas[proxima][c], fonte, XBrushes.Black,
                                 new XRect(x + 2, y + 2.5, larguras[c] - 4, fonte.GetHeight()), Formato(colunas[c]));
                             x += larguras[c];
                         }
@@ -146,17 +157,7 @@ namespace PdfUtility
             }
         }
 
-        /// <summary>O texto cortado com reticências para caber na largura.</summary>
-        private static string Corta(XGraphics g, string texto, XFont fonte, double largura)
-        {
-            if (g.MeasureString(texto, fonte).Width <= largura)
-                return texto;
-            while (texto.Length > 0 && g.MeasureString(texto + "…", fonte).Width > largura)
-                texto = texto.Substring(0, texto.Length - 1);
-            return texto + "…";
-        }
-
-        /// <summary>O texto quebrado em palavras em até 3 linhas que caibam na largura (a última cortada, se preciso).</summary>
+        /// <summary>O texto quebrado em palavras em linhas que caibam na largura.</summary>
         private static List<string> Quebra(XGraphics g, string texto, XFont fonte, double largura)
         {
             var linhas = new List<string>();
@@ -173,9 +174,7 @@ namespace PdfUtility
                     atual = tentativa;
             }
             linhas.Add(atual);
-            if (linhas.Count > 3)
-                linhas = linhas.Take(2).Concat(new[] { string.Join(" ", linhas.Skip(2)) }).ToList();
-            return linhas.Select(l => Corta(g, l, fonte, largura)).ToList();
+            return linhas;
         }
     }
 }

@@ -3,10 +3,10 @@ using Presentation.Infra.Images;
 
 namespace GRBase.Properties
 {
-    /// <summary>Imagens do framework: ficam em branco (transparentes), uma por nome usado.</summary>
+    /// <summary>Imagens do framework: a arte em branco (um quadrado claro de borda cinza), uma por nome usado.</summary>
     public static class Resources
     {
-        public static Bitmap exclamacao { get; } = TransparentBitmap.Cria();
-        public static Bitmap outline_done_black_18dp { get; } = TransparentBitmap.Cria();
+        public static Bitmap exclamacao { get; } = TransparentBitmap.EmBranco;
+        public static Bitmap outline_done_black_18dp { get; } = TransparentBitmap.EmBranco;
     }
 }
