@@ -153,6 +153,8 @@ namespace RenleLia.Tests
             Assert.Equal((300m, 30m), (sumario.PesoDeEntrada0, sumario.GanhoDePesoTotal0));
 
             relatorio.TextoParaBusca = "BR1";
+            view.AoFiltrar = opcoes => false;
+            relatorio.Filtra("Codigo");
             Assert.Equal(new[] { "BR1", null }, relatorio.Itens.Select(i => i.Codigo));
 
             relatorio.Preferencias.IsPesoDeSaidaVisivel = false;

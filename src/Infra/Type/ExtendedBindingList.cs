@@ -100,20 +100,8 @@ namespace Infra.Type
             ResetBindings();
         }
 
-        /// <summary>
-        /// Um sumário incluído logo depois de outro do mesmo tipo (a tela cancelou o auto-filtro e refez o sumário)
-        /// toma o lugar dele: a lista não fica com dois.
-        /// </summary>
         protected override void InsertItem(int index, T item)
         {
-            if (isSumario(item) && index == Count && index > 0 && this[index - 1]?.GetType() == item.GetType())
-            {
-                var indiceSemBusca = itensSemBusca?.IndexOf(this[index - 1]) ?? -1;
-                if (indiceSemBusca >= 0)
-                    itensSemBusca[indiceSemBusca] = item;
-                SetItem(index - 1, item);
-                return;
-            }
             itensSemBusca?.Add(item);
             base.InsertItem(index, item);
         }

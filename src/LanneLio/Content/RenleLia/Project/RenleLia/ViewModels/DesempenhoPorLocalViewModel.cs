@@ -1235,7 +1235,6 @@ namespace RenleLia.ViewModels
 
                 if (!view.SelecionaOpcoesDeAutoFiltro(clone))
                 {
-                    Itens.Add(new SumarioVM(Itens));
                     return;
                 }
 

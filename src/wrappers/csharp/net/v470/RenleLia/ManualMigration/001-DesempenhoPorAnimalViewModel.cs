@@ -150,7 +150,6 @@ namespace RenleLia.ViewModels
 
                 if (!view.SelecionaOpcoesDeAutoFiltro(gruposApenasLeitura))
                 {
-                    Itens.Add(new SumarioVM(Itens));
                     return;
                 }
 
