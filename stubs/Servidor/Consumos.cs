@@ -44,8 +44,7 @@ namespace Servidor
                             IdItemDeEstoque = item.Id,
                             NomeDoItemDeEstoque = item.Nome,
                             IdLocalDeArmazenagem = local.Id,
-                            NomeDoLocalDeArmazenagem = local.Nome,
-                            Quantidade = quantidade
+                            NomeDoLocalDeArmazenagem = local.Nome
                         };
             var relatorio = new RelatorioDeEstoquePorItemELocalDTO { Itens = itens.ToList() };
             return relatorio.Itens.Any() ? relatorio : null;

@@ -19,7 +19,7 @@ namespace Servidor
         /// Lança o documento da origem, no lugar do lançamento que ela já tinha; débitos e créditos devem
         /// fechar. Quem chama salva os dados.
         /// </summary>
-        public static LancamentoContabilDTO Registra(string origem, int idDaOrigem, DateTime data, string historico, List<LancamentoContabilDTO.Linha> linhas)
+        public static void Registra(string origem, int idDaOrigem, DateTime data, string historico, List<LancamentoContabilDTO.Linha> linhas)
         {
             if (linhas == null || !linhas.Any())
                 throw new Exception("Lançamento contábil sem linhas!");
@@ -40,7 +40,6 @@ namespace Servidor
             foreach (var linha in lancamento.Linhas.Where(l => l.IdCentroDeCusto != null))
                 linha.NomeDoCentroDeCusto = BaseDeDados.Dados.CentrosDeCustos.FirstOrDefault(c => c.Id == linha.IdCentroDeCusto)?.Nome;
             lancamentos.Add(lancamento);
-            return lancamento;
         }
 
         /// <summary>Desfaz o lançamento da origem (ao alterar ou excluir o documento); quem chama salva os dados.</summary>

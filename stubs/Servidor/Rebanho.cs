@@ -376,8 +376,6 @@ namespace Servidor
                 dados.TransferenciasDeAnimais.FirstOrDefault(t => t.Id == id) ?? throw new Exception($"Transferência {id} não encontrada!"));
             transferencia.NomeDoLocalDeOrigem = dados.LocaisDePecuaria.FirstOrDefault(l => l.Id == transferencia.IdLocalDeOrigem)?.Nome;
             transferencia.NomeDoLocaDeDestino = dados.LocaisDePecuaria.FirstOrDefault(l => l.Id == transferencia.IdLocalDeDestino)?.Nome;
-            transferencia.NumeroDoLoteDeOrigem = dados.LotesDeAnimais.FirstOrDefault(l => l.Id == transferencia.IdLoteDeOrigem)?.Numero;
-            transferencia.NumeroDoLoteDeDestino = dados.LotesDeAnimais.FirstOrDefault(l => l.Id == transferencia.IdLoteDeDestino)?.Numero;
             transferencia.NomeDaEmpresaGTA = dados.Empresas.FirstOrDefault(e => e.Id == transferencia.IdEmpresaGTA)?.RazaoSocial;
             foreach (var item in transferencia.Itens)
             {

@@ -182,7 +182,6 @@ namespace Servidor
             Custos(DateTime.MaxValue).TryGetValue(idAnimal, out var custos);
             return new CustosDeAnimalDTO
             {
-                IdAnimal = animal.Id,
                 CodigoDoAnimal = animal.Codigo,
                 CategoriaDoAnimal = animal.Categoria,
                 RacaDoAnimal = dados.RacasAnimais.FirstOrDefault(r => r.Id == animal.IdRaca)?.Nome,

@@ -92,13 +92,7 @@ namespace RenleLia.Tests
             return editor;
         }
 
-        private static decimal estoque(int idItem, int idLocal) =>
-            RestClient.Post<RelatorioDeEstoquePorItemELocalDTO>("EstoquesAPI/ConsultaRelatorioDeEstoquePorItemELocal", new FiltroDoRelatorioDeEstoquePorItemELocalDTO
-            {
-                DataReferencia = hoje,
-                IdsTipos = new List<int> { TipoDeEstoqueVO.Racao.Id },
-                IdsLocaisDeArmazenagem = new List<int> { idLocal }
-            })?.Itens.SingleOrDefault(i => i.IdItemDeEstoque == idItem)?.Quantidade ?? 0;
+        private static decimal estoque(int idItem, int idLocal) => Estoques.Saldo(idItem, idLocal, hoje);
 
         [Fact]
         public void ListaFiltraPorLocalProdutoEPeriodoESomaNoSumario()

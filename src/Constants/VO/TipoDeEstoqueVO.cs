@@ -4,16 +4,14 @@ namespace Constants.VO
 {
     public class TipoDeEstoqueVO
     {
-        public static readonly TipoDeEstoqueVO Produto = new TipoDeEstoqueVO(1, "Produto");
-        public static readonly TipoDeEstoqueVO Racao = new TipoDeEstoqueVO(2, "Ração");
+        public static readonly TipoDeEstoqueVO Produto = new TipoDeEstoqueVO(1);
+        public static readonly TipoDeEstoqueVO Racao = new TipoDeEstoqueVO(2);
 
         public int Id { get; }
-        public string Nome { get; }
 
-        private TipoDeEstoqueVO(int id, string nome)
+        private TipoDeEstoqueVO(int id)
         {
             Id = id;
-            Nome = nome;
         }
 
         /// <summary>O tipo de id informado; null para um tipo que este módulo não distingue (os insumos, por exemplo).</summary>

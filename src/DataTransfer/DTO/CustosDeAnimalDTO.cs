@@ -6,7 +6,6 @@ namespace DataTransfer.DTO
     /// <summary>Os custos de um animal: o animal e cada lançamento (data, local, histórico e valor).</summary>
     public class CustosDeAnimalDTO
     {
-        public int IdAnimal { get; set; }
         public string CodigoDoAnimal { get; set; }
         public string CategoriaDoAnimal { get; set; }
         public string RacaDoAnimal { get; set; }

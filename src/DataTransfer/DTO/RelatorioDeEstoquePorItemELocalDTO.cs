@@ -13,7 +13,6 @@ namespace DataTransfer.DTO
             public string NomeDoItemDeEstoque { get; set; }
             public int IdLocalDeArmazenagem { get; set; }
             public string NomeDoLocalDeArmazenagem { get; set; }
-            public decimal Quantidade { get; set; }
         }
     }
 }

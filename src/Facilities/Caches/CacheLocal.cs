@@ -13,7 +13,6 @@ namespace Facilities.Caches
     {
         private static List<LocalDePecuariaDTO> locaisDePecuaria;
         private static List<RacaAnimalDTO> racasAnimais;
-        private static List<CentroDeCustoDTO> centrosDeCustosDaPecuaria;
 
         public static List<LocalDePecuariaDTO> LocaisDePecuaria
         {
@@ -27,14 +26,7 @@ namespace Facilities.Caches
             set => racasAnimais = value;
         }
 
-        /// <summary>Os centros de custos dos locais de pecuária.</summary>
-        public static List<CentroDeCustoDTO> CentrosDeCustosDaPecuaria
-        {
-            get => centrosDeCustosDaPecuaria ??= LocaisDePecuaria
-                .GroupBy(l => l.IdCentroDeCusto)
-                .Select(g => new CentroDeCustoDTO { Id = g.Key, Nome = g.First().NomeDoCentroDeCusto })
-                .ToList();
-            set => centrosDeCustosDaPecuaria = value;
-        }
+        /// <summary>Os centros de custos dos locais de pecuária: a tela dos locais o esvazia ao alterá-los.</summary>
+        public static List<CentroDeCustoDTO> CentrosDeCustosDaPecuaria { get; set; }
     }
 }

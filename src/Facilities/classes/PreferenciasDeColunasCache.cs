@@ -12,7 +12,6 @@ namespace Facilities.classes
     public static class PreferenciasDeColunasCache
     {
         private const char Separador = ';';
-        private static readonly Dictionary<string, HashSet<string>> ocultasPorTela = new();
 
         /// <summary>Oculta as colunas que o usuário escolheu ocultar nesta tela; as demais ficam como estão.</summary>
         public static void AplicaPreferencias(string nomeDaTela, DataGridViewColumnCollection colunas)
@@ -30,18 +29,12 @@ namespace Facilities.classes
         {
             var ocultas = new HashSet<string>(colunas.Cast<DataGridViewColumn>().Where(c => !c.Visible).Select(Nome));
             Login.SetPreferencia(Chave(nomeDaTela), string.Join(Separador.ToString(), ocultas));
-            ocultasPorTela[nomeDaTela] = ocultas;
         }
 
         private static HashSet<string> Ocultas(string nomeDaTela)
         {
-            if (!ocultasPorTela.TryGetValue(nomeDaTela, out var ocultas))
-            {
-                var valor = Login.GetPreferencia(Chave(nomeDaTela), string.Empty) ?? string.Empty;
-                ocultas = new HashSet<string>(valor.Split(new[] { Separador }, StringSplitOptions.RemoveEmptyEntries));
-                ocultasPorTela[nomeDaTela] = ocultas;
-            }
-            return ocultas;
+            var valor = Login.GetPreferencia(Chave(nomeDaTela), string.Empty) ?? string.Empty;
+            return new HashSet<string>(valor.Split(new[] { Separador }, StringSplitOptions.RemoveEmptyEntries));
         }
 
         private static string Chave(string nomeDaTela) => "Colunas" + nomeDaTela;

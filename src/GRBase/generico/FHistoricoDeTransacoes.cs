@@ -9,13 +9,10 @@ namespace GRBase.generico
     public partial class FHistoricoDeTransacoes : GenericFormModal
     {
         #region construtores
-        /// <param name="origem">Outra tabela sob a qual o mesmo registro também tem transações (opcional).</param>
-        public FHistoricoDeTransacoes(string tabela, int id, string origem)
+        public FHistoricoDeTransacoes(string tabela, int id)
         {
             InitializeComponent();
             var transacoes = RestClient.Get<List<HistoricoDeTransacaoDTO>>("HistoricoAPI/Consulta", tabela, id);
-            if (!string.IsNullOrEmpty(origem))
-                transacoes.AddRange(RestClient.Get<List<HistoricoDeTransacaoDTO>>("HistoricoAPI/Consulta", origem, id));
             lbRegistro.Text = $"{tabela} - registro {id}";
             grid.DataSource = transacoes.OrderBy(t => t.DataHora).ToList();
             PossuiTransacoes = transacoes.Any();

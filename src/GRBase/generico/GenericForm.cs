@@ -185,13 +185,13 @@ namespace GRBase.generico
             Close();
         }
 
-        /// <summary>Consultar log: mostra as transações registradas sobre o registro (e as registradas sob a origem, quando informada).</summary>
+        /// <summary>Consultar log: mostra as transações registradas sobre o registro.</summary>
         public void ApresentaHistoricoDeTransacoes(string tabela, int id, string origem)
         {
             try
             {
                 showWaitCursor();
-                using (var historico = new FHistoricoDeTransacoes(tabela, id, origem))
+                using (var historico = new FHistoricoDeTransacoes(tabela, id))
                 {
                     showDefaultCursor();
                     if (historico.PossuiTransacoes)

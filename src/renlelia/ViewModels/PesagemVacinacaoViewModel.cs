@@ -370,8 +370,6 @@ namespace RenleLia.ViewModels
                 erros.AppendLine($"A pesagem comporta no máximo {MaximoDeInsumos} insumos!");
             if (pesagemVacinacao.IdLocalDeArmazenagem == 0 && pesagemVacinacao.Itens.Any(i => i.SubItens.Take(Insumos.Count).Any(s => s.Quantidade != 0)))
                 erros.AppendLine("Local de armazenagem dos insumos não informado!");
-            if (pesagemVacinacao.Itens.Any(i => i.Peso < 0 || i.SubItens.Any(s => s.Quantidade < 0)))
-                erros.AppendLine("Há pesos ou quantidades negativos!");
             var errosDeValidacao = pesagemVacinacao.Itens.Count(i => i.MensagemDeValidacao != null);
             if (errosDeValidacao > 0)
                 erros.AppendLine($"Há {errosDeValidacao} linha(s) com erro!");
