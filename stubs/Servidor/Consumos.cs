@@ -50,16 +50,22 @@ namespace Servidor
             return relatorio.Itens.Any() ? relatorio : null;
         }
 
-        /// <summary>Os animais no local (em qualquer lote) ao fim da data, contados pelas categorias de CATEGORIAS_ANIMAIS.</summary>
-        public static ContagemDeAnimaisDaPecuariaDTO ContagemDeAnimais(DateTime data, int idLocal)
+        /// <summary>A categoria de cada animal: o seu índice em CATEGORIAS_ANIMAIS (bezerros, bezerras, ..., touros); -1 fora dela.</summary>
+        public static Dictionary<int, int> CategoriasDosAnimais()
         {
             var dados = BaseDeDados.Dados;
             dados.ParametrosDeSistema.TryGetValue("CATEGORIAS_ANIMAIS", out var parametro);
             var categorias = (parametro ?? string.Empty).ToList().Select(c => c.Trim().ToUpperInvariant()).ToList();
-            var animais = dados.Animais.ToDictionary(a => a.Id);
+            return dados.Animais.ToDictionary(a => a.Id, a => categorias.IndexOf((a.Categoria ?? string.Empty).Trim().ToUpperInvariant()));
+        }
+
+        /// <summary>Os animais no local (em qualquer lote) ao fim da data, contados pelas categorias de CATEGORIAS_ANIMAIS.</summary>
+        public static ContagemDeAnimaisDaPecuariaDTO ContagemDeAnimais(DateTime data, int idLocal)
+        {
+            var categorias = CategoriasDosAnimais();
             var porCategoria = Rebanho.Posicoes(data)
-                .Where(p => Rebanho.EstaNoLocal(p.Value, idLocal, null) && animais.ContainsKey(p.Key))
-                .GroupBy(p => categorias.IndexOf((animais[p.Key].Categoria ?? string.Empty).Trim().ToUpperInvariant()))
+                .Where(p => Rebanho.EstaNoLocal(p.Value, idLocal, null) && categorias.ContainsKey(p.Key))
+                .GroupBy(p => categorias[p.Key])
                 .ToDictionary(g => g.Key, g => g.Count());
             int conta(int indice) => porCategoria.TryGetValue(indice, out var numero) ? numero : 0;
             return new ContagemDeAnimaisDaPecuariaDTO

@@ -84,11 +84,9 @@ namespace Servidor
         public static PesagemVacinacaoDTO Salva(PesagemVacinacaoDTO pesagem)
         {
             var dados = BaseDeDados.Dados;
-            var anterior = dados.PesagensVacinacoes.FirstOrDefault(p => p.Id == pesagem.Id && pesagem.Id > 0);
-            if (anterior == null)
-                pesagem.Id = BaseDeDados.NovoId(dados.PesagensVacinacoes, p => p.Id);
             var movimentosAnteriores = dados.MovimentosDeRebanho.Where(m => m.IdPesagemVacinacao == pesagem.Id).ToList();
             var totais = valida(pesagem, movimentosAnteriores.Select(m => m.Id).ToList());
+            var operacao = BaseDeDados.Grava(dados.PesagensVacinacoes, pesagem, p => p.Id, (p, id) => p.Id = id);
 
             gravaMovimentos(pesagem, movimentosAnteriores);
 
@@ -110,11 +108,7 @@ namespace Servidor
 
             foreach (var item in pesagem.Itens)
                 item.MensagemDeValidacao = null;
-            if (anterior == null)
-                dados.PesagensVacinacoes.Add(pesagem);
-            else
-                dados.PesagensVacinacoes[dados.PesagensVacinacoes.IndexOf(anterior)] = pesagem;
-            HistoricoDeTransacoes.Registra(Tabela, pesagem.Id, anterior == null ? "Inclusão" : "Alteração",
+            HistoricoDeTransacoes.Registra(Tabela, pesagem.Id, operacao,
                 $"Pesagem/vacinação de {pesagem.Itens.Count} animais em {pesagem.DataRealizacao:dd/MM/yyyy}");
             BaseDeDados.Salva();
             return Consulta(pesagem.Id);

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Constants.VO;
 using DataTransfer.DTO;
-using Infra.TypeExtension;
 using Newtonsoft.Json.Linq;
 
 namespace Servidor
@@ -136,10 +135,8 @@ namespace Servidor
                         });
                     }
 
-            dados.ParametrosDeSistema.TryGetValue("CATEGORIAS_ANIMAIS", out var parametro);
-            var categorias = (parametro ?? string.Empty).ToList().Select(c => c.Trim().ToUpperInvariant()).ToList();
-            var animais = dados.Animais.ToDictionary(a => a.Id);
-            int categoria(int idAnimal) => animais.TryGetValue(idAnimal, out var a) ? categorias.IndexOf((a.Categoria ?? string.Empty).Trim().ToUpperInvariant()) : -1;
+            var categorias = Consumos.CategoriasDosAnimais();
+            int categoria(int idAnimal) => categorias.TryGetValue(idAnimal, out var indice) ? indice : -1;
             var estadias = movimentos.ToDictionary(a => a.Key, a => Estadias(a.Value));
             foreach (var grupo in dados.ConsumosDeRacoes.Where(c => c.DataDeReferencia.Date <= ate.Date).GroupBy(c => (c.IdLocalDePecuaria, c.IdLote.GetValueOrDefault())))
             {

@@ -2,7 +2,6 @@
 // server stand-in's code; the body, the parameters and the answer cross as JSON, as over the wire.
 using System;
 using System.Collections.Generic;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Servidor;
 
@@ -24,12 +23,12 @@ namespace WebserviceClients.Rest
 
         public static T Get<T>(string recurso, params object[] parametros)
         {
-            return converte<T>(chama(recurso, JArray.FromObject(parametros)));
+            return BaseDeDados.Transporta<T>(chama(recurso, JArray.FromObject(parametros)));
         }
 
         public static T Post<T>(string recurso, object corpo)
         {
-            return converte<T>(chama(recurso, JToken.FromObject(corpo)));
+            return BaseDeDados.Transporta<T>(chama(recurso, JToken.FromObject(corpo)));
         }
 
         public static void Post(string recurso, object corpo)
@@ -42,11 +41,6 @@ namespace WebserviceClients.Rest
             if (!rotas.TryGetValue(recurso, out var rota))
                 throw new Exception($"Recurso não encontrado: {recurso}");
             return rota(entrada);
-        }
-
-        private static T converte<T>(object resposta)
-        {
-            return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(resposta));
         }
     }
 }
