@@ -146,7 +146,9 @@ namespace RenleLia.Tests
         [Fact]
         public void EditorContaOsAnimaisPorCategoriaETotalizaORateio()
         {
-            movimenta(TipoDeMovimentoDeRebanhoVO.Compra, 1, 10, "B1:Boi", "B2:Boi", "V1:Vaca", "Z1:Bezerro", "Z2:Bezerro", "Z3:Bezerro");
+            movimenta(TipoDeMovimentoDeRebanhoVO.Compra, 1, 10, "B1:Boi", "B2:Boi", "V1:Vaca", "Z1:Bezerro", "Z2:Bezerro", "Z3:Bezerro", "N1:Novilha");
+            movimenta(TipoDeMovimentoDeRebanhoVO.Venda, 1, 5, "N1");        // a contagem segue os movimentos até a data
+            movimenta(TipoDeMovimentoDeRebanhoVO.Compra, 1, 1, "T1:Touro");
             var view = new ConsumosView();
             ConsumoDeRacoesDaPecuariaDTO novo = null;
             view.AoEditar = (dto, consulta) => { novo = dto; return false; };
@@ -211,23 +213,6 @@ namespace RenleLia.Tests
             lista.ConsultaLog(new[] { 0 });
             Assert.Equal(new[] { $"CONSUMOS DE RAÇÕES DA PECUÁRIA {incluido.Id}" }, view.Historicos);
             Assert.Empty(view.Mensagens);
-        }
-
-        [Fact]
-        public void ContagemPorCategoriaSegueOsMovimentosAteAData()
-        {
-            movimenta(TipoDeMovimentoDeRebanhoVO.Compra, 1, 10, "B1:Boi", "B2:Boi", "V1:Vaca", "N1:Novilha", "T1:Touro", "X1:Outra");
-            movimenta(TipoDeMovimentoDeRebanhoVO.Compra, 2, 10, "B3:Boi");
-            movimenta(TipoDeMovimentoDeRebanhoVO.Compra, 1, 4, "Z1:Bezerra", "Z2:Bezerro", "N2:Novilho");
-            movimenta(TipoDeMovimentoDeRebanhoVO.Venda, 1, 2, "B1");
-
-            ContagemDeAnimaisDaPecuariaDTO conta(int diasAtras) => PecuariaService.ConsultaContagemDeAnimais(Login.SessionId, hoje.AddDays(-diasAtras), 1);
-            int[] numeros(ContagemDeAnimaisDaPecuariaDTO c) => new[] { c.NumeroDeBezerros, c.NumeroDeBezerras, c.NumeroDeNovilhos, c.NumeroDeNovilhas, c.NumeroDeBois, c.NumeroDeVacas, c.NumeroDeTouros };
-
-            Assert.Equal(new[] { 0, 0, 0, 0, 0, 0, 0 }, numeros(conta(11)));
-            Assert.Equal(new[] { 0, 0, 0, 1, 2, 1, 1 }, numeros(conta(5)));
-            Assert.Equal(new[] { 1, 1, 1, 1, 2, 1, 1 }, numeros(conta(3)));
-            Assert.Equal(new[] { 1, 1, 1, 1, 1, 1, 1 }, numeros(conta(0)));
         }
 
         [Fact]

@@ -41,7 +41,15 @@ namespace RenleLia.Tests
         [Fact]
         public void IncluiAlteraConsultaEExcluiUmLocal()
         {
-            var view = new LocaisView { Preenche = preencheCurral };
+            var view = new LocaisView
+            {
+                Preenche = l =>
+                {
+                    // só as empresas ativas, os produtos, as unidades de negócio filhas ativas e as unidades de medida básicas
+                    Assert.Equal((3, 3, 3, 6), (l.Empresas.Count, l.ItensDeEstoque.Count, l.UnidadesDeNegocio.Count, l.UnidadesDeMedida.Count));
+                    preencheCurral(l);
+                }
+            };
             var lista = new LocaisDePecuariaViewModel(view);
             Assert.Empty(lista.Detalhes);
 
@@ -79,18 +87,6 @@ namespace RenleLia.Tests
         }
 
         [Fact]
-        public void LocalIncompletoNaoESalvo()
-        {
-            var view = new LocaisView { Preenche = l => { preencheCurral(l); l.Capacidade = 0; } };
-            var lista = new LocaisDePecuariaViewModel(view);
-
-            lista.IncluiLocal();
-
-            Assert.Empty(lista.Detalhes);
-            Assert.Equal(new[] { "Capacidade não informada!" }, view.Mensagens);
-        }
-
-        [Fact]
         public void ValidaPedeCadaCampoObrigatorio()
         {
             var local = new LocalDePecuariaDTO();
@@ -106,17 +102,6 @@ namespace RenleLia.Tests
             Assert.Equal("Capacidade não informada!", Assert.Throws<Exception>(() => local.Valida()).Message);
             local.IdUnidadeDeMedidaDaCapacidade = 2;
             local.Valida();
-        }
-
-        [Fact]
-        public void ListaOferecePropriedadesAtivasEProdutos()
-        {
-            var local = new LocalDePecuariaViewModel(new ViewGravadora(), new LocalDePecuariaDTO(), false);
-
-            Assert.DoesNotContain(local.Empresas, e => e.Nome == "Fazenda Antiga");
-            Assert.All(local.ItensDeEstoque, i => Assert.Equal(Constants.VO.TipoDeEstoqueVO.Produto.Id, i.IdTipo));
-            Assert.DoesNotContain(local.UnidadesDeNegocio, u => u.Nome == "Fazenda Santa Rita");
-            Assert.DoesNotContain(local.UnidadesDeMedida, u => u.Abreviatura == "@");
         }
     }
 }

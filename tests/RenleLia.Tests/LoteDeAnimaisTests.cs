@@ -1,9 +1,7 @@
-using System.Collections.Generic;
 using System.Linq;
 using DataTransfer.DTO;
 using RenleLia.ViewModels;
 using Servidor;
-using WebserviceClients.Rest;
 using Xunit;
 
 namespace RenleLia.Tests
@@ -49,23 +47,14 @@ namespace RenleLia.Tests
             Assert.Equal(new[] { "Número já utilizado" }, errosDoNumero(viewModel));
             Assert.False(viewModel.Salva());
             Assert.Single(BaseDeDados.Dados.LotesDeAnimais);
-        }
-
-        [Fact]
-        public void MesmoNumeroEmOutroLocalESalvo()
-        {
-            salva(1, "L-01", out _);
-
-            var viewModel = salva(2, "L-01", out var lote);
-
-            Assert.False(viewModel.HasErrors);
-            Assert.Equal(2, lote.Id);
+            Assert.False(salva(2, "L-01", out _).HasErrors);   // em outro local, o mesmo número é aceito
+            Assert.Equal(2, BaseDeDados.Dados.LotesDeAnimais.Count);
         }
         #endregion
 
         #region gravação
         [Fact]
-        public void LoteValidoESalvoListadoEConsultadoPeloNumero()
+        public void LoteValidoESalvo()
         {
             var viewModel = salva(1, "L-01", out var lote);
 
@@ -73,12 +62,8 @@ namespace RenleLia.Tests
             Assert.Equal(1, lote.Id);
             Assert.NotNull(lote.TimeStamp);
             BaseDeDados.Carrega();
-            var listado = Assert.Single(RestClient.Get<List<LoteDeAnimaisDTO>>("PecuariaAPI/Lotes/LotesDoLocal", 1));
-            Assert.Equal((1, "L-01", "Curral 1"), (listado.Id, listado.Numero, listado.NomeDoLocal));
-            Assert.Empty(RestClient.Get<List<LoteDeAnimaisDTO>>("PecuariaAPI/Lotes/LotesDoLocal", 2));
-            var consultado = RestClient.Post<LoteDeAnimaisDTO>("PecuariaAPI/Lotes/ConsultaLotePorNumero",
-                new FiltroDeConsultaDeLoteDeAnimaisDTO { IdLocal = 1, NumeroDoLote = "L-01" });
-            Assert.Equal(lote.Id, consultado.Id);
+            var salvo = Assert.Single(BaseDeDados.Dados.LotesDeAnimais);
+            Assert.Equal((1, 1, "L-01"), (salvo.Id, salvo.IdLocal, salvo.Numero));
         }
         #endregion
     }

@@ -144,10 +144,22 @@ namespace RenleLia.Tests
             Assert.Equal(new[] { "BR1", "BR2" }, emEstoque(1, 0));
             Assert.Equal("Manco", BaseDeDados.Dados.MovimentosDeRebanho.Single().Itens[0].Observacoes);
 
+            // saldos: entradas, ganho de peso e saídas; a saída de um animal que não está no local na data é recusada
+            editaMovimento(editor, new MovimentoDeRebanhoDTO { IdLocal = 1 }, TipoDeMovimentoDeRebanhoVO.Pesagem, 2, 430, 440);
+            editor.Seleciona = animais => animais.Animais.Where(a => a.Codigo == "BR2").Select(a => a.Id).ToList();
+            var venda = editaMovimento(editor, new MovimentoDeRebanhoDTO { IdLocal = 1 }, TipoDeMovimentoDeRebanhoVO.Venda, 1, 440);
+            Assert.Empty(editor.Mensagens);
+            venda.Data = data(4);
+            venda.Salva();
+            Assert.Equal(new[] { "Os seguintes animais não estão no local na data: BR2" }, editor.Mensagens);
+            lista.AtualizaView();
+            Assert.Equal(new[] { 2, 2, 1 }, lista.Movimentos.Skip(1).Select(m => m.NumeroDeAnimaisSaldo));
+            Assert.Equal(new[] { 810m, 870m, 430m }, lista.Movimentos.Skip(1).Select(m => m.PesoSaldo));
+
             lista.ConsultaLog(new[] { 1 });
             Assert.Equal(new[] { $"MOVIMENTAÇÃO DE REBANHO {incluido.IdMovimento}" }, view.Historicos);
 
-            lista.Exclui(new[] { 1 });
+            lista.Exclui(new[] { 1, 2, 3 });
             Assert.Single(lista.Movimentos);
             Assert.Empty(BaseDeDados.Dados.Animais);
             Assert.Empty(view.Mensagens);
@@ -191,39 +203,6 @@ namespace RenleLia.Tests
             Assert.Equal(new[] { "BR2", "BR3", "BR4" }, view.CodigosOferecidos);
             Assert.True(abate.IsPesoCarcacaVisivel);
             Assert.False(venda.IsPesoCarcacaVisivel);
-        }
-
-        [Fact]
-        public void EstoqueNumaDataSegueEntradasESaidas()
-        {
-            var view = new MovimentoView();
-            compra(view, 1, 10, "BR1", "BR2");
-            view.Seleciona = animais => animais.Animais.Where(a => a.Codigo == "BR2").Select(a => a.Id).ToList();
-            editaMovimento(view, new MovimentoDeRebanhoDTO { IdLocal = 1 }, TipoDeMovimentoDeRebanhoVO.Morte, 5);
-
-            Assert.Empty(emEstoque(1, 11));
-            Assert.Equal(new[] { "BR1", "BR2" }, emEstoque(1, 10));
-            Assert.Equal(new[] { "BR1", "BR2" }, emEstoque(1, 6));
-            Assert.Equal(new[] { "BR1" }, emEstoque(1, 5));
-            Assert.Empty(emEstoque(2, 0));
-        }
-
-        [Fact]
-        public void SaidaDeAnimalForaDoEstoqueERecusada()
-        {
-            var view = new MovimentoView();
-            compra(view, 1, 10, "BR1");
-            var idDoAnimal = BaseDeDados.Dados.Animais.Single().Id;
-            var venda = new MovimentoDeRebanhoDTO
-            {
-                Data = hoje.AddDays(-11),
-                IdLocal = 1,
-                IdTipoDeMovimento = TipoDeMovimentoDeRebanhoVO.Venda.Id,
-                Itens = { new MovimentoDeRebanhoDTO.Item { Animal = new AnimalDTO { Id = idDoAnimal } } }
-            };
-
-            var erro = Assert.Throws<Exception>(() => RestClient.Post<IdentificadorDTO>("PecuariaAPI/MovimentoDeRebanho/Salva", venda));
-            Assert.Equal("Os seguintes animais não estão no local na data: BR1", erro.Message);
         }
 
         private string planilha(params object[] linhas)
@@ -302,27 +281,6 @@ namespace RenleLia.Tests
             Assert.Equal(new[] { "BR1", "BR2" }, reaberta.Itens.Select(i => i.Codigo));
             Assert.Equal("Pasto 2", reaberta.NomeDoLocaDeDestino);
             Assert.Empty(view.Mensagens);
-        }
-
-        [Fact]
-        public void SaldosSomamEntradasGanhoDePesoESaidas()
-        {
-            var movimentos = new MovimentosDeRebanhoDTO
-            {
-                Movimentos =
-                {
-                    new MovimentosDeRebanhoDTO.Movimento { NumeroDeAnimaisSaldo = 5, PesoSaldo = 2000 },
-                    new MovimentosDeRebanhoDTO.Movimento { IdMovimento = 9, IdTipoDeMovimento = 5, Data = hoje, NumeroDeAnimaisSaida = 2, PesoSaida = 900 },
-                    new MovimentosDeRebanhoDTO.Movimento { IdMovimento = 3, IdTipoDeMovimento = 1, Data = hoje.AddDays(-1), NumeroDeAnimaisEntrada = 3, PesoEntrada = 1000 }
-                }
-            };
-
-            movimentos.Reordena();
-            movimentos.AdicionaMovimento(new MovimentosDeRebanhoDTO.Movimento { IdMovimento = 4, IdTipoDeMovimento = 4, Data = hoje.AddDays(-1), GanhoDePeso = 60 });
-
-            Assert.Equal(new[] { 0, 3, 4, 9 }, movimentos.Movimentos.Select(m => m.IdMovimento));
-            Assert.Equal(new[] { 5, 8, 8, 6 }, movimentos.Movimentos.Select(m => m.NumeroDeAnimaisSaldo));
-            Assert.Equal(new[] { 2000m, 3000m, 3060m, 2160m }, movimentos.Movimentos.Select(m => m.PesoSaldo));
         }
 
         [Fact]

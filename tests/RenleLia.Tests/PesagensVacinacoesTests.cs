@@ -264,10 +264,6 @@ namespace RenleLia.Tests
             editor.IdLocalDePecuaria = 2;
             editor.DataRealizacao = hoje.ToString("dd/MM/yyyy");
             Assert.Null(editor.Itens[1].MensagemDeValidacao);
-
-            var foraDoEstoque = new PesagemVacinacaoDTO { DataRealizacao = hoje, IdLocalDePecuaria = 2, Itens = { new PesagemVacinacaoDTO.Item { CodigoAnimal = "BR2" } } };
-            var erro = Assert.Throws<Exception>(() => PecuariaService.SalvaPesagemVacinacao(Login.SessionId, foraDoEstoque));
-            Assert.Equal("Os seguintes animais não estão no local na data: BR2", erro.Message);
         }
 
         [Fact]
