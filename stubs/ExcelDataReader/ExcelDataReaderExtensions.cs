@@ -1,5 +1,5 @@
-// Stand-in for the NuGet package ExcelDataReader.DataSet (not served here): its AsDataSet() extension,
-// reading each sheet into a DataTable with columns Column0, Column1, ... as the real one names them.
+// Substituto do pacote NuGet ExcelDataReader.DataSet (não servido aqui): a sua extensão AsDataSet(), que lê
+// cada planilha para uma DataTable com as colunas Column0, Column1, ..., como o pacote verdadeiro as nomeia.
 using System;
 using System.Data;
 

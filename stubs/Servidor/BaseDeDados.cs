@@ -1,7 +1,7 @@
-// Stand-in for the ERP's application server (stubs/): the records it keeps, in one JSON data file.
-// The path comes from the appSetting "ArquivoDeDados" (App.config), overridden by the environment
-// variable RENLELIA_DADOS; a relative path is taken under the user's application data folder.
-// A missing file starts as a copy of stubs/dados.json (the other modules' records).
+// Substituto do servidor de aplicação do ERP (stubs/): os registros que ele guarda, num arquivo de dados JSON.
+// O caminho vem do appSetting "ArquivoDeDados" (App.config), substituído pela variável de ambiente
+// RENLELIA_DADOS; um caminho relativo fica sob a pasta de dados de aplicativos do usuário.
+// Um arquivo que não existe começa como cópia de stubs/dados.json (os registros dos outros módulos).
 using System;
 using System.Collections.Generic;
 using System.Configuration;

@@ -1,4 +1,4 @@
-// Stand-in for the ERP server's registers of the other modules (stubs/): the lists the caches read.
+// Substituto dos cadastros dos outros módulos no servidor do ERP (stubs/): as listas que os caches leem.
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;

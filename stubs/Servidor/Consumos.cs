@@ -1,7 +1,7 @@
-// Stand-in for the ERP server's consumos de rações resources (stubs/): PecuariaAPI/SalvaConsumoDeRacoes,
-// ConsumoDeRacoes, ListaConsumosDeRacoes and the stock report EstoquesAPI/ConsultaRelatorioDeEstoquePorItemELocal,
-// over the consumos kept in the data file; a saved consumo takes its feed out of stock, posts its accounting
-// entry and goes into the transaction history.
+// Substituto dos recursos de consumos de rações do servidor do ERP (stubs/): PecuariaAPI/SalvaConsumoDeRacoes,
+// ConsumoDeRacoes, ListaConsumosDeRacoes e o relatório de estoque EstoquesAPI/ConsultaRelatorioDeEstoquePorItemELocal,
+// sobre os consumos guardados no arquivo de dados; o consumo salvo tira as suas rações do estoque, faz o seu
+// lançamento contábil e entra no histórico de transações.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
-// Stand-in for the ERP server's management accounting ledger (stubs/): the entries that this module's
-// documents (consumos de rações, pesagens/vacinações) post through Registra and undo through Estorna,
-// read by WebserviceClients.Services.ContabilidadeGerencial.
+// Substituto da contabilidade gerencial do servidor do ERP (stubs/): os lançamentos que os documentos deste
+// módulo (consumos de rações, pesagens/vacinações) fazem por Registra e desfazem por Estorna,
+// lidos por WebserviceClients.Services.ContabilidadeGerencial.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
-// Stand-in for the ERP server's stock ledger (stubs/): the stock of each item per local de armazenagem,
-// the seed stock of dados.json ("Estoques", the other modules' balances) plus the movements that this
-// module's documents (consumos de rações, pesagens/vacinações) make through Movimenta and undo through Estorna.
+// Substituto do razão de estoque do servidor do ERP (stubs/): o estoque de cada item por local de armazenagem,
+// o inicial de dados.json ("Estoques", os saldos dos outros módulos) mais os movimentos que os documentos deste
+// módulo (consumos de rações, pesagens/vacinações) fazem por Movimenta e desfazem por Estorna.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Stand-in for the ERP server's transaction log (stubs/): who saved or deleted each record, and when.
+// Substituto do log de transações do servidor do ERP (stubs/): quem salvou ou excluiu cada registro, e quando.
 using System;
 using System.Collections.Generic;
 using System.Linq;

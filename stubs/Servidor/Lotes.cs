@@ -1,5 +1,5 @@
-// Stand-in for the ERP server's lotes de animais resources (stubs/): PecuariaAPI/Lotes/..., over the lotes
-// kept in the server stand-in's data file; every value crosses as JSON.
+// Substituto dos recursos de lotes de animais do servidor do ERP (stubs/): PecuariaAPI/Lotes/..., sobre os lotes
+// guardados no arquivo de dados do substituto do servidor; cada valor passa como JSON.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,7 @@
-// Stand-in for the ERP server's pesagens/vacinações (stubs/): each one kept in the data file with what it
-// makes: the Pesagem movement of its animals, a transfer per local de destino (both marked with its id),
-// the insumos taken out of the local de armazenagem's stock, the accounting entry for their cost and the
-// transaction history. Saving again replaces all of these; deleting undoes them.
+// Substituto das pesagens/vacinações do servidor do ERP (stubs/): cada uma guardada no arquivo de dados com o que
+// ela gera: o movimento de Pesagem dos seus animais, uma transferência por local de destino (ambos marcados com o
+// seu id), os insumos tirados do estoque do local de armazenagem, o lançamento contábil do seu custo e o histórico
+// de transações. Salvar de novo substitui tudo isso; excluir o desfaz.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
-// Stand-in for the ERP server's herd resources (stubs/): movimentos de rebanho, animais em estoque and
+// Substituto dos recursos de rebanho do servidor do ERP (stubs/): movimentos de rebanho, animais em estoque e
 // transferências (PecuariaAPI/MovimentoDeRebanho/..., MovimentosDeRebanho/..., AnimaisEmEstoque, Animais,
-// TransferenciaDeAnimais), over the animals, movements and transfers kept in the data file.
+// TransferenciaDeAnimais), sobre os animais, movimentos e transferências guardados no arquivo de dados.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,7 @@
-// Stand-in for the ERP server's livestock reports (stubs/): PecuariaAPI/DesempenhoPorAnimal/Lista,
-// PecuariaAPI/CustosDeAnimal/Consulta and the stays per local (PecuariaService.ListaDesempenhoPorLocal),
-// computed from the movements, transfers, pesagens/vacinações and consumos de rações kept in the data file.
-// Costs with no source in these records (outros custos variáveis, custo fixo) are zero.
+// Substituto dos relatórios de pecuária do servidor do ERP (stubs/): PecuariaAPI/DesempenhoPorAnimal/Lista,
+// PecuariaAPI/CustosDeAnimal/Consulta e as estadias por local (PecuariaService.ListaDesempenhoPorLocal),
+// calculados dos movimentos, transferências, pesagens/vacinações e consumos de rações guardados no arquivo de dados.
+// Os custos sem origem nesses registros (outros custos variáveis, custo fixo) são zero.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
-// Stand-in for the ERP's sign-in (stubs/): one user and one session, every permission granted,
-// the user's preferences kept in the server stand-in's data file.
+// Substituto do login do ERP (stubs/): um usuário e uma sessão, com todas as permissões,
+// e as preferências do usuário guardadas no arquivo de dados do substituto do servidor.
 using System;
 using System.Globalization;
 using Servidor;

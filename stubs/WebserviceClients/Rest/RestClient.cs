@@ -1,5 +1,5 @@
-// Stand-in for the client of the ERP's REST API (stubs/): each resource is routed, in-process, to the
-// server stand-in's code; the body, the parameters and the answer cross as JSON, as over the wire.
+// Substituto do cliente da API REST do ERP (stubs/): cada recurso é encaminhado, no próprio processo, ao código
+// do substituto do servidor; o corpo, os parâmetros e a resposta passam como JSON, como pela rede.
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;

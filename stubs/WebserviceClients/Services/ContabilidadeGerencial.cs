@@ -1,5 +1,5 @@
-// Stand-in for the ERP server's management accounting service (stubs/): reads the entries of the
-// server stand-in's ledger (Servidor.Contabilidade); every value crosses as JSON.
+// Substituto do serviço de contabilidade gerencial do servidor do ERP (stubs/): lê os lançamentos do razão do
+// substituto do servidor (Servidor.Contabilidade); cada valor passa como JSON.
 using DataTransfer.DTO;
 using Servidor;
 

@@ -1,5 +1,5 @@
-// Stand-in for the ERP server's livestock service (stubs/): the consumos de rações' deletion and the animals
-// counted by category, answered by the server stand-in's code (stubs/Servidor/Consumos.cs); every value crosses as JSON.
+// Substituto do serviço de pecuária do servidor do ERP (stubs/): a exclusão de consumos de rações e os animais contados
+// por categoria, respondidos pelo código do substituto do servidor (stubs/Servidor/Consumos.cs); cada valor passa como JSON.
 using System;
 using System.Collections.Generic;
 using DataTransfer.DTO;

@@ -1,5 +1,5 @@
-// Stand-in for the ERP server's livestock service (stubs/): pesagens/vacinações and the insumos they use,
-// answered by the server stand-in's code (stubs/Servidor/Pesagens.cs); every value crosses as JSON.
+// Substituto do serviço de pecuária do servidor do ERP (stubs/): as pesagens/vacinações e os insumos que elas usam,
+// respondidos pelo código do substituto do servidor (stubs/Servidor/Pesagens.cs); cada valor passa como JSON.
 using System.Collections.Generic;
 using DataTransfer.DTO;
 using Servidor;

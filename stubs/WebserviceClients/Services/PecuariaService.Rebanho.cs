@@ -1,5 +1,5 @@
-// Stand-in for the ERP server's livestock service (stubs/): transferências and the animal's history,
-// answered by the server stand-in's herd code (stubs/Servidor/Rebanho.cs); every value crosses as JSON.
+// Substituto do serviço de pecuária do servidor do ERP (stubs/): as transferências e o histórico do animal,
+// respondidos pelo código de rebanho do substituto do servidor (stubs/Servidor/Rebanho.cs); cada valor passa como JSON.
 using System.Linq;
 using DataTransfer.DTO;
 using Servidor;

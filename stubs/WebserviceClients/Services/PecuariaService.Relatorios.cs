@@ -1,5 +1,5 @@
-// Stand-in for the ERP server's livestock service (stubs/): the report of stays per local (desempenho por local),
-// answered by the server stand-in's code (stubs/Servidor/Relatorios.cs); every value crosses as JSON.
+// Substituto do serviço de pecuária do servidor do ERP (stubs/): o relatório das estadias por local (desempenho por
+// local), respondido pelo código do substituto do servidor (stubs/Servidor/Relatorios.cs); cada valor passa como JSON.
 using DataTransfer.DTO;
 using Servidor;
 

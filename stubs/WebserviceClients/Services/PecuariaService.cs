@@ -1,5 +1,5 @@
-// Stand-in for the ERP server's livestock service (stubs/): locais de pecuária and raças animais,
-// kept in the server stand-in's data file; every value crosses as JSON.
+// Substituto do serviço de pecuária do servidor do ERP (stubs/): locais de pecuária e raças animais,
+// guardados no arquivo de dados do substituto do servidor; cada valor passa como JSON.
 using System;
 using System.Collections.Generic;
 using System.Linq;
