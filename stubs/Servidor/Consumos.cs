@@ -1,7 +1,7 @@
-// Stand-in for the ERP server's consumos de rações resources (stubs/): PecuariaAPI/SalvaConsumoDeRacoes,
-// ConsumoDeRacoes, ListaConsumosDeRacoes and the stock report EstoquesAPI/ConsultaRelatorioDeEstoquePorItemELocal,
-// over the consumos kept in the data file; a saved consumo takes its feed out of stock, posts its accounting
-// entry and goes into the transaction history.
+// Substituto dos recursos de consumos de rações do servidor do ERP (stubs/): PecuariaAPI/SalvaConsumoDeRacoes,
+// ConsumoDeRacoes, ListaConsumosDeRacoes e o relatório de estoque EstoquesAPI/ConsultaRelatorioDeEstoquePorItemELocal,
+// sobre os consumos guardados no arquivo de dados; o consumo salvo tira as suas rações do estoque, faz o seu
+// lançamento contábil e entra no histórico de transações.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,23 +44,28 @@ namespace Servidor
                             IdItemDeEstoque = item.Id,
                             NomeDoItemDeEstoque = item.Nome,
                             IdLocalDeArmazenagem = local.Id,
-                            NomeDoLocalDeArmazenagem = local.Nome,
-                            Quantidade = quantidade
+                            NomeDoLocalDeArmazenagem = local.Nome
                         };
             var relatorio = new RelatorioDeEstoquePorItemELocalDTO { Itens = itens.ToList() };
             return relatorio.Itens.Any() ? relatorio : null;
         }
 
-        /// <summary>Os animais no local (em qualquer lote) ao fim da data, contados pelas categorias de CATEGORIAS_ANIMAIS.</summary>
-        public static ContagemDeAnimaisDaPecuariaDTO ContagemDeAnimais(DateTime data, int idLocal)
+        /// <summary>A categoria de cada animal: o seu índice em CATEGORIAS_ANIMAIS (bezerros, bezerras, ..., touros); -1 fora dela.</summary>
+        public static Dictionary<int, int> CategoriasDosAnimais()
         {
             var dados = BaseDeDados.Dados;
             dados.ParametrosDeSistema.TryGetValue("CATEGORIAS_ANIMAIS", out var parametro);
             var categorias = (parametro ?? string.Empty).ToList().Select(c => c.Trim().ToUpperInvariant()).ToList();
-            var animais = dados.Animais.ToDictionary(a => a.Id);
+            return dados.Animais.ToDictionary(a => a.Id, a => categorias.IndexOf((a.Categoria ?? string.Empty).Trim().ToUpperInvariant()));
+        }
+
+        /// <summary>Os animais no local (em qualquer lote) ao fim da data, contados pelas categorias de CATEGORIAS_ANIMAIS.</summary>
+        public static ContagemDeAnimaisDaPecuariaDTO ContagemDeAnimais(DateTime data, int idLocal)
+        {
+            var categorias = CategoriasDosAnimais();
             var porCategoria = Rebanho.Posicoes(data)
-                .Where(p => Rebanho.EstaNoLocal(p.Value, idLocal, null) && animais.ContainsKey(p.Key))
-                .GroupBy(p => categorias.IndexOf((animais[p.Key].Categoria ?? string.Empty).Trim().ToUpperInvariant()))
+                .Where(p => Rebanho.EstaNoLocal(p.Value, idLocal, null) && categorias.ContainsKey(p.Key))
+                .GroupBy(p => categorias[p.Key])
                 .ToDictionary(g => g.Key, g => g.Count());
             int conta(int indice) => porCategoria.TryGetValue(indice, out var numero) ? numero : 0;
             return new ContagemDeAnimaisDaPecuariaDTO

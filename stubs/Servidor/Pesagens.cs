@@ -1,7 +1,7 @@
-// Stand-in for the ERP server's pesagens/vacinações (stubs/): each one kept in the data file with what it
-// makes: the Pesagem movement of its animals, a transfer per local de destino (both marked with its id),
-// the insumos taken out of the local de armazenagem's stock, the accounting entry for their cost and the
-// transaction history. Saving again replaces all of these; deleting undoes them.
+// Substituto das pesagens/vacinações do servidor do ERP (stubs/): cada uma guardada no arquivo de dados com o que
+// ela gera: o movimento de Pesagem dos seus animais, uma transferência por local de destino (ambos marcados com o
+// seu id), os insumos tirados do estoque do local de armazenagem, o lançamento contábil do seu custo e o histórico
+// de transações. Salvar de novo substitui tudo isso; excluir o desfaz.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -84,11 +84,9 @@ namespace Servidor
         public static PesagemVacinacaoDTO Salva(PesagemVacinacaoDTO pesagem)
         {
             var dados = BaseDeDados.Dados;
-            var anterior = dados.PesagensVacinacoes.FirstOrDefault(p => p.Id == pesagem.Id && pesagem.Id > 0);
-            if (anterior == null)
-                pesagem.Id = BaseDeDados.NovoId(dados.PesagensVacinacoes, p => p.Id);
             var movimentosAnteriores = dados.MovimentosDeRebanho.Where(m => m.IdPesagemVacinacao == pesagem.Id).ToList();
             var totais = valida(pesagem, movimentosAnteriores.Select(m => m.Id).ToList());
+            var operacao = BaseDeDados.Grava(dados.PesagensVacinacoes, pesagem, p => p.Id, (p, id) => p.Id = id);
 
             gravaMovimentos(pesagem, movimentosAnteriores);
 
@@ -110,11 +108,7 @@ namespace Servidor
 
             foreach (var item in pesagem.Itens)
                 item.MensagemDeValidacao = null;
-            if (anterior == null)
-                dados.PesagensVacinacoes.Add(pesagem);
-            else
-                dados.PesagensVacinacoes[dados.PesagensVacinacoes.IndexOf(anterior)] = pesagem;
-            HistoricoDeTransacoes.Registra(Tabela, pesagem.Id, anterior == null ? "Inclusão" : "Alteração",
+            HistoricoDeTransacoes.Registra(Tabela, pesagem.Id, operacao,
                 $"Pesagem/vacinação de {pesagem.Itens.Count} animais em {pesagem.DataRealizacao:dd/MM/yyyy}");
             BaseDeDados.Salva();
             return Consulta(pesagem.Id);

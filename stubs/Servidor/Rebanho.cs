@@ -1,6 +1,6 @@
-// Stand-in for the ERP server's herd resources (stubs/): movimentos de rebanho, animais em estoque and
+// Substituto dos recursos de rebanho do servidor do ERP (stubs/): movimentos de rebanho, animais em estoque e
 // transferências (PecuariaAPI/MovimentoDeRebanho/..., MovimentosDeRebanho/..., AnimaisEmEstoque, Animais,
-// TransferenciaDeAnimais), over the animals, movements and transfers kept in the data file.
+// TransferenciaDeAnimais), sobre os animais, movimentos e transferências guardados no arquivo de dados.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -376,8 +376,6 @@ namespace Servidor
                 dados.TransferenciasDeAnimais.FirstOrDefault(t => t.Id == id) ?? throw new Exception($"Transferência {id} não encontrada!"));
             transferencia.NomeDoLocalDeOrigem = dados.LocaisDePecuaria.FirstOrDefault(l => l.Id == transferencia.IdLocalDeOrigem)?.Nome;
             transferencia.NomeDoLocaDeDestino = dados.LocaisDePecuaria.FirstOrDefault(l => l.Id == transferencia.IdLocalDeDestino)?.Nome;
-            transferencia.NumeroDoLoteDeOrigem = dados.LotesDeAnimais.FirstOrDefault(l => l.Id == transferencia.IdLoteDeOrigem)?.Numero;
-            transferencia.NumeroDoLoteDeDestino = dados.LotesDeAnimais.FirstOrDefault(l => l.Id == transferencia.IdLoteDeDestino)?.Numero;
             transferencia.NomeDaEmpresaGTA = dados.Empresas.FirstOrDefault(e => e.Id == transferencia.IdEmpresaGTA)?.RazaoSocial;
             foreach (var item in transferencia.Itens)
             {

@@ -1,13 +1,12 @@
-// Stand-in for the ERP server's livestock reports (stubs/): PecuariaAPI/DesempenhoPorAnimal/Lista,
-// PecuariaAPI/CustosDeAnimal/Consulta and the stays per local (PecuariaService.ListaDesempenhoPorLocal),
-// computed from the movements, transfers, pesagens/vacinações and consumos de rações kept in the data file.
-// Costs with no source in these records (outros custos variáveis, custo fixo) are zero.
+// Substituto dos relatórios de pecuária do servidor do ERP (stubs/): PecuariaAPI/DesempenhoPorAnimal/Lista,
+// PecuariaAPI/CustosDeAnimal/Consulta e as estadias por local (PecuariaService.ListaDesempenhoPorLocal),
+// calculados dos movimentos, transferências, pesagens/vacinações e consumos de rações guardados no arquivo de dados.
+// Os custos sem origem nesses registros (outros custos variáveis, custo fixo) são zero.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Constants.VO;
 using DataTransfer.DTO;
-using Infra.TypeExtension;
 using Newtonsoft.Json.Linq;
 
 namespace Servidor
@@ -136,10 +135,8 @@ namespace Servidor
                         });
                     }
 
-            dados.ParametrosDeSistema.TryGetValue("CATEGORIAS_ANIMAIS", out var parametro);
-            var categorias = (parametro ?? string.Empty).ToList().Select(c => c.Trim().ToUpperInvariant()).ToList();
-            var animais = dados.Animais.ToDictionary(a => a.Id);
-            int categoria(int idAnimal) => animais.TryGetValue(idAnimal, out var a) ? categorias.IndexOf((a.Categoria ?? string.Empty).Trim().ToUpperInvariant()) : -1;
+            var categorias = Consumos.CategoriasDosAnimais();
+            int categoria(int idAnimal) => categorias.TryGetValue(idAnimal, out var indice) ? indice : -1;
             var estadias = movimentos.ToDictionary(a => a.Key, a => Estadias(a.Value));
             foreach (var grupo in dados.ConsumosDeRacoes.Where(c => c.DataDeReferencia.Date <= ate.Date).GroupBy(c => (c.IdLocalDePecuaria, c.IdLote.GetValueOrDefault())))
             {
@@ -182,7 +179,6 @@ namespace Servidor
             Custos(DateTime.MaxValue).TryGetValue(idAnimal, out var custos);
             return new CustosDeAnimalDTO
             {
-                IdAnimal = animal.Id,
                 CodigoDoAnimal = animal.Codigo,
                 CategoriaDoAnimal = animal.Categoria,
                 RacaDoAnimal = dados.RacasAnimais.FirstOrDefault(r => r.Id == animal.IdRaca)?.Nome,
