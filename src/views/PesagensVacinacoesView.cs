@@ -257,6 +257,8 @@ namespace RenleLia.Views
 
         private void mnFiltros_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
+            // o menu do Mono fica aberto sob o diálogo que o item abre e depois dele
+            mnFiltros.Close();
             if (e.ClickedItem == miLocaisDePecuaria)
             {
                 viewModel.SelecionaLocaisDaPecuaria();

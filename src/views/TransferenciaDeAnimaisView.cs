@@ -159,6 +159,8 @@ namespace RenleLia.Views
 
         private void btRemoverEmpresaGTA_Click(Object sender, EventArgs e)
         {
+            // no Mono, a lista que fica sem empresa vai à primeira posição e, se estava em outra, escolhe a primeira empresa: vai a ela antes
+            BindingContext[cbEmpresaGTA.DataSource].Position = 0;
             viewModel.RemoveEmpresaGTA();
         }
 

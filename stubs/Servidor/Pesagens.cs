@@ -200,7 +200,7 @@ namespace Servidor
             if (erros.Length > 0)
                 throw new Exception(erros.ToString());
 
-            Rebanho.ValidaEstoque(pesagem.Itens.Select(i => i.IdAnimal), pesagem.IdLocalDePecuaria, null, pesagem.DataRealizacao, movimentosDaPesagem);
+            Rebanho.ValidaEstoque(pesagem.Itens.Select(i => (i.IdAnimal, i.CodigoAnimal)), pesagem.IdLocalDePecuaria, null, pesagem.DataRealizacao, movimentosDaPesagem);
             return totais;
         }
 

@@ -108,12 +108,12 @@ namespace Servidor
         }
 
         /// <summary>Recusa os animais que não estão no local (e lote) na data.</summary>
-        public static void ValidaEstoque(IEnumerable<int> idsDosAnimais, int idLocal, int? idLote, DateTime data, ICollection<int> movimentosIgnorados)
+        public static void ValidaEstoque(IEnumerable<(int Id, string Codigo)> animais, int idLocal, int? idLote, DateTime data, ICollection<int> movimentosIgnorados)
         {
             var posicoes = Posicoes(data, movimentosIgnorados);
-            var ausentes = idsDosAnimais
-                .Where(id => !posicoes.TryGetValue(id, out var posicao) || !EstaNoLocal(posicao, idLocal, idLote))
-                .Select(id => BaseDeDados.Dados.Animais.FirstOrDefault(a => a.Id == id)?.Codigo ?? "(sem identificação)")
+            var ausentes = animais
+                .Where(animal => !posicoes.TryGetValue(animal.Id, out var posicao) || !EstaNoLocal(posicao, idLocal, idLote))
+                .Select(animal => animal.Codigo ?? BaseDeDados.Dados.Animais.FirstOrDefault(a => a.Id == animal.Id)?.Codigo ?? "(sem identificação)")
                 .ToList();
             if (ausentes.Any())
                 throw new Exception($"Os seguintes animais não estão no local na data: {string.Join(", ", ausentes)}");
@@ -128,7 +128,7 @@ namespace Servidor
             if (tipo.Natureza == "Entrada")
                 validaIdentificacoes(movimento.Itens.Select(i => i.Animal).ToList());
             else
-                ValidaEstoque(movimento.Itens.Select(i => i.Animal.Id), movimento.IdLocal, movimento.IdLote, movimento.Data, new[] { movimento.Id });
+                ValidaEstoque(movimento.Itens.Select(i => (i.Animal.Id, i.Animal.Codigo)), movimento.IdLocal, movimento.IdLote, movimento.Data, new[] { movimento.Id });
 
             var registro = BaseDeDados.Transporta<MovimentoDeRebanhoDTO>(movimento);
             if (tipo.Natureza == "Entrada")
@@ -328,7 +328,7 @@ namespace Servidor
                 throw new Exception("Local de destino não informado!");
             if (transferencia.IdLocalDeOrigem == transferencia.IdLocalDeDestino && transferencia.IdLoteDeOrigem == transferencia.IdLoteDeDestino)
                 throw new Exception("A origem e o destino são o mesmo local e lote!");
-            ValidaEstoque(transferencia.Itens.Select(i => i.IdAnimal), transferencia.IdLocalDeOrigem, transferencia.IdLoteDeOrigem, transferencia.Data,
+            ValidaEstoque(transferencia.Itens.Select(i => (i.IdAnimal, i.Codigo)), transferencia.IdLocalDeOrigem, transferencia.IdLoteDeOrigem, transferencia.Data,
                 new[] { transferencia.IdMovimentoDeOrigem, transferencia.IdMovimentoDeDestino });
 
             var registro = BaseDeDados.Transporta<TransferenciaDeAnimaisDTO>(transferencia);

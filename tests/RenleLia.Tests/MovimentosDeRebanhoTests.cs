@@ -243,6 +243,9 @@ namespace RenleLia.Tests
             editor.ImportaDoExcel(planilha("BR1", 1, "BR2", 2, "BR1", 3));
             Assert.Equal(new[] { "Os seguintes códigos estão repetidos na planilha: BR1" }, view.Mensagens);
             Assert.Equal(3, editor.Detalhes.Count);
+
+            editor.Salva();
+            Assert.Equal("Os seguintes animais não estão no local na data: BR7", view.Mensagens.Last());
         }
 
         [Fact]

@@ -215,6 +215,8 @@ namespace RenleLia.Views
 
         private void mnFiltros_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
+            // o menu do Mono fica aberto sob o diálogo que o item abre e depois dele
+            this.mnFiltros.Close();
             if (e.ClickedItem == this.miLocaisDePecuaria) { this.viewModel.SelecionaLocaisDaPecuaria(); }
             else if (e.ClickedItem == this.miProdutos) { this.viewModel.SelecionaProdutos(); }
             else if (e.ClickedItem == this.miDataDeReferencia) { this.viewModel.SelecionaPeriodoDeReferencia(); }
