@@ -181,12 +181,12 @@ namespace RenleLia.Views
         {
             if (e.KeyCode == Keys.C && e.Control)
             {
-                String texto = Convert.ToString(gridMovimentos.CurrentCell.Value);
+                String texto = Convert.ToString(gridMovimentos.CurrentCell?.Value);
                 if (!String.IsNullOrEmpty(texto))
                     Clipboard.SetText(texto);
             }
 
-            if (e.KeyCode == Keys.V && e.Control)
+            if (e.KeyCode == Keys.V && e.Control && gridMovimentos.CurrentCell != null && gridMovimentos.CurrentCell.RowIndex < gridMovimentos.RowCount - 1)
                 gridMovimentos.CurrentCell.Value = Clipboard.GetText();
         }
 
@@ -252,7 +252,7 @@ namespace RenleLia.Views
             if (e.RowIndex < 0)
                 return;
 
-            toolTip.Hide(this);
+            toolTip.Hide(gridMovimentos);
         }
 
         private void btIncluirLoteDeOrigem_Click(object sender, EventArgs e)

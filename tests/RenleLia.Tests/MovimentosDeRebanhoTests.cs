@@ -122,6 +122,9 @@ namespace RenleLia.Tests
                 }
             };
             var lista = new MovimentosDeRebanhoViewModel(view);
+            lista.IdLote = 5;
+            lista.CancelaFiltro();
+            Assert.Equal(0, lista.IdLote);
 
             lista.Inclui();
             var incluido = lista.Movimentos[1];
@@ -160,7 +163,12 @@ namespace RenleLia.Tests
             lista.ConsultaLog(new[] { 1 });
             Assert.Equal(new[] { $"MOVIMENTAÇÃO DE REBANHO {incluido.IdMovimento}" }, view.Historicos);
 
-            lista.Exclui(new[] { 1, 2, 3 });
+            // com a busca, a linha 1 da grade é a venda
+            lista.TextoBusca = "Venda";
+            lista.Exclui(new[] { 1 });
+            Assert.Equal(new[] { "Compra", "Pesagem" }, BaseDeDados.Dados.MovimentosDeRebanho.Select(m => TipoDeMovimentoDeRebanhoVO.Tipo(m.IdTipoDeMovimento).Nome));
+            lista.TextoBusca = "";
+            lista.Exclui(new[] { 1, 2 });
             Assert.Single(lista.Movimentos);
             Assert.Empty(BaseDeDados.Dados.Animais);
             Assert.Empty(view.Mensagens);
@@ -242,6 +250,8 @@ namespace RenleLia.Tests
 
             editor.ImportaDoExcel(planilha("BR1", 1, "BR2", 2, "BR1", 3));
             Assert.Equal(new[] { "Os seguintes códigos estão repetidos na planilha: BR1" }, view.Mensagens);
+            editor.ImportaDoExcel(planilha("BR7", 1));
+            Assert.Equal("O movimento já contém animais com os seguintes códigos: BR7", view.Mensagens.Last());
             Assert.Equal(3, editor.Detalhes.Count);
 
             editor.Salva();
@@ -283,9 +293,13 @@ namespace RenleLia.Tests
             Assert.Equal(TipoDeMovimentoDeRebanhoVO.EntradaPorTransferencia.Id,
                 BaseDeDados.Dados.MovimentosDeRebanho.Single(m => m.Id == transferida.IdMovimentoDeDestino).IdTipoDeMovimento);
 
+            // com a busca, a transferência é a linha 1 da grade; a compra fica como estava
             TransferenciaDeAnimaisDTO reaberta = null;
-            view.AoEditarTransferencia = (dto, consulta) => { reaberta = dto; return false; };
-            lista.Altera(new[] { 2 });
+            view.AoEditarTransferencia = (dto, consulta) => { reaberta = dto; return true; };
+            lista.TextoBusca = "transferência";
+            lista.Altera(new[] { 1 });
+            lista.TextoBusca = "";
+            Assert.Equal(new[] { "Saldo inicial", "Compra", "Saída por transferência" }, lista.Movimentos.Select(m => m.TipoDeMovimento));
             Assert.Equal(new[] { "BR1", "BR2" }, reaberta.Itens.Select(i => i.Codigo));
             Assert.Equal("Pasto 2", reaberta.NomeDoLocaDeDestino);
             Assert.Empty(view.Mensagens);

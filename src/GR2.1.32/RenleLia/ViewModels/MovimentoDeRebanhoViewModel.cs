@@ -84,6 +84,7 @@ namespace RenleLia.ViewModels
                 movimento.IdLocal = value;
                 movimento.NomeDoLocal = Locais.FirstOrDefault(l => l.Id == movimento.IdLocal)?.Nome;
                 movimento.IdLote = null;
+                movimento.NumeroDoLote = null;
                 carregaLotes();
                 notify(()=>IdLocal);
             }
@@ -703,8 +704,8 @@ namespace RenleLia.ViewModels
                 if (movimento.IdLocal == 0) throw new Exception("Para esta operação selecione primeiro o local!");
                 if (movimento.Data <= DateTime.MinValue) throw new Exception("Para esta operação informe primeiro a data!");
 
-                var stream = System.IO.File.Open(nomeDoArquivo, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                var reader = ExcelReaderFactory.CreateReader(stream);
+                using var stream = System.IO.File.Open(nomeDoArquivo, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                using var reader = ExcelReaderFactory.CreateReader(stream);
                 var dataTable = reader.AsDataSet().Tables[0];
                 stream.Close();
 
@@ -720,6 +721,9 @@ namespace RenleLia.ViewModels
                 var duplicatas = linhas.GroupBy(codigoEPeso => codigoEPeso.Codigo).Select(grupo => new { Codigo = grupo.Key, Contagem = grupo.Count() }).Where(c => c.Contagem > 1).Select(c => c.Codigo).ToList();
 
                 if (duplicatas.Any()) throw new Exception($"Os seguintes códigos estão repetidos na planilha: {duplicatas.ToSeparatedString()}");
+
+                var jaNoMovimento = linhas.Where(l => movimento.Itens.Any(i => i.Animal.Codigo == l.Codigo)).Select(l => l.Codigo).ToList();
+                if (jaNoMovimento.Any()) throw new Exception($"O movimento já contém animais com os seguintes códigos: {jaNoMovimento.ToSeparatedString()}");
 
                 view.showWaitCursor();
                 var animaisEmEstoque = WebserviceClients.Rest.RestClient.Get<AnimaisDTO>("PecuariaAPI/AnimaisEmEstoque/Lista", movimento.IdLocal, movimento.IdLote.GetValueOrDefault(), movimento.Data);
@@ -787,6 +791,10 @@ namespace RenleLia.ViewModels
             {
                 view.showMessage(e);
             }
+            finally
+            {
+                view.showDefaultCursor();
+            }
         }
 
         private void carregaLotes()
@@ -804,6 +812,7 @@ namespace RenleLia.ViewModels
             catch (Exception e)
             {
                 view.showMessage(e);
+                Lotes.RaiseListChangedEvents = true;
                 Lotes.Replace(new List<LoteDeAnimaisDTO>());
             }
             finally
@@ -818,7 +827,7 @@ namespace RenleLia.ViewModels
 
             if (e.ListChangedType != ListChangedType.ItemChanged && e.ListChangedType != ListChangedType.ItemDeleted) return;
             
-            if (e.OldIndex < 0 || e.OldIndex == detalhes.LastIndex) return;
+            if (e.ListChangedType == ListChangedType.ItemChanged && e.OldIndex < 0 || e.OldIndex == detalhes.LastIndex) return;
 
             detalhes.ResetItem(detalhes.LastIndex);
         }
@@ -887,7 +896,7 @@ namespace RenleLia.ViewModels
 
             public override decimal? PesoCarcaca => BaseDeCalculo == null || !BaseDeCalculo.Any() ? 0 : BaseDeCalculo.Sum(b => b.PesoCarcaca);
 
-            public override decimal? RendimentoCarcaca => BaseDeCalculo == null || !BaseDeCalculo.Any() ? 0 : BaseDeCalculo.Sum(b => b.RendimentoCarcaca);
+            public override decimal? RendimentoCarcaca => BaseDeCalculo == null || !BaseDeCalculo.Any() ? 0 : BaseDeCalculo.Average(b => b.RendimentoCarcaca);
 
             public override decimal Valor => BaseDeCalculo == null || !BaseDeCalculo.Any() ? 0 : BaseDeCalculo.Sum(b => b.Valor);
 

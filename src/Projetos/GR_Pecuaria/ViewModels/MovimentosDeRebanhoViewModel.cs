@@ -300,7 +300,7 @@ namespace RenleLia.ViewModels
                         return;
 
                     var tipoDeMovimento = TipoDeMovimentoDeRebanhoVO.Tipo(movimentoVM.IdTipoDeMovimento);
-                    adapta(transferencia, movimentos.Movimentos[indice], tipoDeMovimento);
+                    adapta(transferencia, movimentos.Movimentos.First(m => m.IdMovimento == movimentoVM.IdMovimento), tipoDeMovimento);
                 }
 
                 movimentos.Reordena();
@@ -332,7 +332,7 @@ namespace RenleLia.ViewModels
                 if (!view.Confirma("Confirma a exclusão?"))
                     return;
 
-                var dtos = movimentos.Movimentos.Where(m => indices.Contains(movimentos.Movimentos.IndexOf(m))).ToArray();
+                var dtos = movimentos.Movimentos.Where(m => indices.Any(i => Movimentos[i].IdMovimento == m.IdMovimento)).ToArray();
                 var ffs = Movimentos.Where(d => indices.Contains(Movimentos.IndexOf(d))).ToArray();
                 List<int> ids = dtos.Select(d => d.IdMovimento).ToList();
                 
@@ -425,6 +425,8 @@ namespace RenleLia.ViewModels
                 cloneDoFiltro = Filtro.Clona();
 
                 Login.SetPreferencia("MovimentosDeRebanhoIdLocal", filtro.IdLocal);
+                Login.SetPreferencia("MovimentosDeRebanhoIdLote", filtro.IdLote);
+                Login.SetPreferencia("MovimentosDeRebanhoIdEmpresaGTA", filtro.IdEmpresaGTA);
                 Login.SetPreferencia("MovimentosDeRebanhoDataInicial", filtro.DataInicial);
                 Login.SetPreferencia("MovimentosDeRebanhoDataFinal", filtro.DataFinal);
 
@@ -442,7 +444,10 @@ namespace RenleLia.ViewModels
             IsAplicarEdicaoDoFiltroVisivel = false;
             IsCancelarEdicaoDoFiltroVisivel = false;
             FiltroVM.Copia(cloneDoFiltro, filtro);
+            carregaLotes();
             notify("IdLocal");
+            notify("IdLote");
+            notify("IdEmpresaGTA");
             notify("DataInicial");
             notify("DataFinal");
         }
@@ -459,6 +464,7 @@ namespace RenleLia.ViewModels
             catch (Exception ex)
             {
                 view.showMessage(ex);
+                movimentos = new MovimentosDeRebanhoDTO();
             }
             finally
             {
@@ -522,6 +528,7 @@ namespace RenleLia.ViewModels
             catch (Exception ex)
             {
                 view.showMessage(ex);
+                Lotes.RaiseListChangedEvents = true;
                 Lotes.Replace(new List<LoteDeAnimaisDTO> { new LoteDeAnimaisDTO() { Id = 0, Numero = "(TODOS)" } });
             }
             finally
@@ -771,6 +778,7 @@ namespace RenleLia.ViewModels
             public static void Copia(FiltroVM origem, FiltroVM destino)
             {
                 destino.IdLocal = origem.IdLocal;
+                destino.IdLote = origem.IdLote;
                 destino.IdEmpresaGTA = origem.IdEmpresaGTA;
                 destino.DataInicial = origem.DataInicial;
                 destino.DataFinal = origem.DataFinal;

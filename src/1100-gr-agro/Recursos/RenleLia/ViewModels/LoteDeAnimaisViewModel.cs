@@ -78,6 +78,7 @@ namespace RenleLia.ViewModels
                 {
                     AddError(nameof(Numero), "Preenchimento obrigatório");
                     RaiseErrorsChanged(nameof(Numero));
+                    return;
                 }
 
                 viewServices.ShowWaitCursor();

@@ -542,8 +542,8 @@ namespace RenleLia.ViewModels
         if (transferencia.Data <= DateTime.MinValue)
           throw new Exception("Para esta operação informe primeiro a data!");
 
-        var stream = File.Open(nomeDoArquivo, FileMode.Open, FileAccess.Read);
-        var reader = ExcelReaderFactory.CreateReader(stream);
+        using var stream = File.Open(nomeDoArquivo, FileMode.Open, FileAccess.Read);
+        using var reader = ExcelReaderFactory.CreateReader(stream);
         var dt = reader.AsDataSet().Tables[0];
         stream.Close();
         var lista = new List<MovimentoDeRebanhoViewModel.CodigoEPeso>();
@@ -582,8 +582,7 @@ namespace RenleLia.ViewModels
           if (item.IdAnimal == 0)
           {
             item.MensagemDeValidacao = "Animal não encontrado!";
-            notify(nameof(ItemVM.MensagemDeValidacao));
-            notify(nameof(ItemVM.Imagem));
+            vm.NotifyAll();
             continue;
 
           }
@@ -591,8 +590,7 @@ namespace RenleLia.ViewModels
           if (cont > 1)
           {
             item.MensagemDeValidacao = $"O código {item.Codigo} consta {cont} vezes na planilha!";
-            notify(nameof(ItemVM.MensagemDeValidacao));
-            notify(nameof(ItemVM.Imagem));
+            vm.NotifyAll();
           }
         }
       }
@@ -662,6 +660,10 @@ namespace RenleLia.ViewModels
       {
         view.showMessage(e);
       }
+      finally
+      {
+        view.showDefaultCursor();
+      }
     }
 
     public void AlteraLoteDeDestino()
@@ -685,6 +687,10 @@ namespace RenleLia.ViewModels
       {
         view.showMessage(e);
       }
+      finally
+      {
+        view.showDefaultCursor();
+      }
     }
 
     private void carregaLotesDeOrigem()
@@ -702,6 +708,7 @@ namespace RenleLia.ViewModels
       catch (Exception e)
       {
         view.showMessage(e);
+        LotesDeOrigem.RaiseListChangedEvents = true;
         LotesDeOrigem.Replace(new List<LoteDeAnimaisDTO>());
       }
       finally
@@ -725,6 +732,7 @@ namespace RenleLia.ViewModels
       catch (Exception e)
       {
         view.showMessage(e);
+        LotesDeDestino.RaiseListChangedEvents = true;
         LotesDeDestino.Replace(new List<LoteDeAnimaisDTO>());
       }
       finally
@@ -775,7 +783,7 @@ namespace RenleLia.ViewModels
       notify(nameof(ContagemDeAnimais));
       if (e.ListChangedType != ListChangedType.ItemChanged && e.ListChangedType != ListChangedType.ItemDeleted)
         return;
-      if (e.OldIndex < 0)
+      if (e.ListChangedType == ListChangedType.ItemChanged && e.OldIndex < 0)
         return;
       if (e.OldIndex == itens.LastIndex)
         return;
