@@ -47,7 +47,7 @@ namespace RenleLia.Views
 
         public List<InsumosDoEstoqueDTO.Item> SelecionaInsumos(List<int> idsSelecionados)
         {
-            SelecaoDeInsumosDoEstoqueView selecaoInsumos = new SelecaoDeInsumosDoEstoqueView(idsSelecionados);
+            using SelecaoDeInsumosDoEstoqueView selecaoInsumos = new SelecaoDeInsumosDoEstoqueView(idsSelecionados);
             selecaoInsumos.ShowDialog();
             if (selecaoInsumos.DialogResult == DialogResult.OK)
             {
@@ -59,7 +59,7 @@ namespace RenleLia.Views
 
         public List<int> SelecionaAnimais(AnimaisDTO animais, List<int> idsSelecionados)
         {
-            SelecaoDeAnimaisView selecaoAnimais = new SelecaoDeAnimaisView(animais, idsSelecionados);
+            using SelecaoDeAnimaisView selecaoAnimais = new SelecaoDeAnimaisView(animais, idsSelecionados);
             selecaoAnimais.ShowDialog();
             if (selecaoAnimais.DialogResult != DialogResult.OK) return null;
             return selecaoAnimais.IdsSelecionados;
@@ -129,13 +129,14 @@ namespace RenleLia.Views
                     viewModel.IncluiItem();
                     break;
                 case Keys.Delete:
+                    if (gridItens.CurrentCell == null) break;
                     viewModel.ExcluiItem(gridItens.CurrentCell.RowIndex);
                     break;
                 case Keys.F5:
                     viewModel.SelecionaAnimais();
                     break;
                 case Keys.Tab:
-                    if (!e.Shift)
+                    if (!e.Shift && gridItens.CurrentCell != null)
                     {
                         int col = gridItens.CurrentCell.ColumnIndex;
                         int row = gridItens.CurrentCell.RowIndex;

@@ -52,7 +52,7 @@ namespace RenleLia.Views
 
         public bool EditaPesagemVacinacao(PesagemVacinacaoDTO pesagemVacinacao, bool isModoConsulta)
         {
-            var _itemView = new PesagemVacinacaoView(pesagemVacinacao, isModoConsulta);
+            using var _itemView = new PesagemVacinacaoView(pesagemVacinacao, isModoConsulta);
             Form _form = _itemView;
 
             _form.ShowDialog();
@@ -127,12 +127,14 @@ namespace RenleLia.Views
                 showWaitCursor();
 
                 ExcelUtility.XlsViewer.View(grid, Context.NomeDoAplicativo, Text);
-
-                showDefaultCursor();
             }
             catch (Exception error)
             {
                 showMessage(error);
+            }
+            finally
+            {
+                showDefaultCursor();
             }
         }
 
@@ -140,7 +142,7 @@ namespace RenleLia.Views
         {
             try
             {
-                FConfiguraImpressao formConfiguraImpressao = new FConfiguraImpressao();
+                using FConfiguraImpressao formConfiguraImpressao = new FConfiguraImpressao();
                 int index;
                 bool isPaisagem;
 
@@ -172,7 +174,7 @@ namespace RenleLia.Views
 
         private void mnSelecionarColunas_Click(object sender, EventArgs e)
         {
-            FSelecionaColunas form = new FSelecionaColunas(GetType().Name, grid.Columns);
+            using FSelecionaColunas form = new FSelecionaColunas(GetType().Name, grid.Columns);
 
             if (form.ShowDialog() != DialogResult.OK)
             {

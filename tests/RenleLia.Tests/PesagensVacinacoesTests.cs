@@ -194,8 +194,9 @@ namespace RenleLia.Tests
                 folha.Cell(5, 3).Value = 1;
                 folha.Cell(6, 3).Value = 3;
                 folha.Cell(9, 7).Value = Aftosa;
-                folha.Cell(9, 8).Value = Vermifugo;
-                var linhas = new[] { new object[] { "BR1", "A-11", 455.5, "", "Trovão", 1, 0 }, new object[] { "BR3", "", 430, "2", "", 1, 1 }, new object[] { "XX9", "", 300, "", "", 0, 0 } };
+                folha.Cell(9, 8).Value = 999;                   // insumo desconhecido: a coluna é ignorada
+                folha.Cell(9, 9).Value = Vermifugo;
+                var linhas = new[] { new object[] { "BR1", "A-11", 455.5, "", "Trovão", 1, 7, 0 }, new object[] { "BR3", "", 430, "2", "", 1, 7, 1 }, new object[] { "XX9", "", 300, "", "", 0, 0, 0 } };
                 for (var l = 0; l < linhas.Length; l++)
                     for (var c = 0; c < linhas[l].Length; c++)
                         folha.Cell(11 + l, 2 + c).Value = linhas[l][c].ToString();

@@ -109,7 +109,7 @@ namespace RenleLia.Views
 
         public bool EditaConsumo(ConsumoDeRacoesDaPecuariaDTO consumo, bool isModoConsulta)
         {
-            Form view = new ConsumoDeRacoesDaPecuariaView(consumo, isModoConsulta);
+            using Form view = new ConsumoDeRacoesDaPecuariaView(consumo, isModoConsulta);
             DialogResult result = view.ShowDialog();
             return (result == DialogResult.OK);
         }
@@ -283,7 +283,7 @@ namespace RenleLia.Views
         {
             try
             {
-                FConfiguraImpressao frmConfigImpessao = new FConfiguraImpressao();
+                using FConfiguraImpressao frmConfigImpessao = new FConfiguraImpressao();
                 if (frmConfigImpessao.ShowDialog() != DialogResult.OK) { return; }
 
                 this.showWaitCursor();
@@ -326,7 +326,7 @@ namespace RenleLia.Views
 
         private void mnSelecionarColunas_Click(object sender, EventArgs e)
         {
-            FSelecionaColunas frmSelecionaColunas = new FSelecionaColunas(this.GetType().Name, this.grid.Columns);
+            using FSelecionaColunas frmSelecionaColunas = new FSelecionaColunas(this.GetType().Name, this.grid.Columns);
             if (frmSelecionaColunas.ShowDialog() != DialogResult.OK)
             {
                 return;

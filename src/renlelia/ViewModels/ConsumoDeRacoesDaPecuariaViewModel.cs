@@ -45,6 +45,7 @@ namespace RenleLia.ViewModels
 
                 consumo.IdLocalDePecuaria = value;
                 consumo.IdLote = null;
+                consumo.NumeroDoLote = null;
 
                 var local = CacheLocal.LocaisDePecuaria
                                       .FirstOrDefault(l => l.Id == consumo.IdLocalDePecuaria);
@@ -247,6 +248,7 @@ namespace RenleLia.ViewModels
             catch (Exception e)
             {
                 view.showMessage(e);
+                Lotes.RaiseListChangedEvents = true;
                 Lotes.Replace(new List<LoteDeAnimaisDTO>());
             }
             finally

@@ -319,15 +319,15 @@ namespace RenleLia.ViewModels
 					Itens = new List<PesagemVacinacaoDTO.Item>()
 				};
 
-				var stream = System.IO.File.Open(nomeDoArquivo, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-				var excelReader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream);
+				using var stream = System.IO.File.Open(nomeDoArquivo, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+				using var excelReader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream);
 				var table = excelReader.AsDataSet().Tables[0];
 				stream.Close();
 
 				try
 				{
 					var linha = table.Rows[3];
-					pesagemVacinacao.DataRealizacao = (linha.ItemArray[2] as string).ToDateTime("dd/MM/yyyy").Value;
+					pesagemVacinacao.DataRealizacao = linha.ItemArray[2] as DateTime? ?? (linha.ItemArray[2] as string).ToDateTime("dd/MM/yyyy").Value;
 				}
 				catch
 				{
@@ -381,8 +381,9 @@ namespace RenleLia.ViewModels
 						pesagemVacinacao.Insumos.Add(itemDeEstoque);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					view.showMessage(ex);
 				}
 
 				for (var iLinha = 10; iLinha < table.Rows.Count; iLinha++)
@@ -404,6 +405,8 @@ namespace RenleLia.ViewModels
 
 					for (var iColuna = 6; iColuna < linha.ItemArray.Length; iColuna++)
 					{
+						if (!pesagemVacinacao.Insumos.Any(i => i.IdItemDeEstoque == table.Rows[8].ItemArray[iColuna].ToString().ToInt())) continue;
+
 						PesagemVacinacaoDTO.SubItem subItem = new PesagemVacinacaoDTO.SubItem
 						{
 							Quantidade = linha.ItemArray[iColuna].ToString().ToDecimal()
@@ -676,6 +679,8 @@ namespace RenleLia.ViewModels
 
 				var locaisDePecuaria = LocaisDePecuaria.Where(c => Filtro.IdsLocaisDePecuaria.Contains(c.Id)).Select(c => c.Nome).ToList();
 
+				if (!locaisDePecuaria.Any()) return "Locais da pecuária";
+
 				if (locaisDePecuaria.Count != 1)
 					return $"{locaisDePecuaria.First()} + {locaisDePecuaria.Count - 1}";
 
@@ -692,6 +697,8 @@ namespace RenleLia.ViewModels
 				if (!Filtro.IdsLocaisDeArmazenagem.Any()) return "Locais de armazenagem";
 
 				var locaisDeArmazenagem = LocaisDeArmazenagem.Where(c => Filtro.IdsLocaisDeArmazenagem.Contains(c.Id)).Select(c => c.Nome).ToList();
+
+				if (!locaisDeArmazenagem.Any()) return "Locais de armazenagem";
 
 				if (locaisDeArmazenagem.Count != 1)
 					return $"{locaisDeArmazenagem.First()} + {locaisDeArmazenagem.Count - 1}";

@@ -151,6 +151,8 @@ namespace RenleLia.ViewModels
 							.Select(c => c.Nome)
 							.ToList();
 
+				if(!nomes.Any()) { return "Locais da pecuária"; }
+
 				if(nomes.Count != 1) { return $"{nomes.First()} + {nomes.Count - 1}"; }
 
 				return nomes.First();
@@ -171,6 +173,8 @@ namespace RenleLia.ViewModels
 							.Where(c => Filtro.IdsProdutos.Contains(c.Id))
 							.Select(c => c.Nome)
 							.ToList();
+
+				if(!nomes.Any()) { return "Produtos"; }
 
 				if(nomes.Count != 1) { return $"{nomes.First()} + {nomes.Count - 1}"; }
 
