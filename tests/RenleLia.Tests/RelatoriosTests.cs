@@ -184,6 +184,11 @@ namespace RenleLia.Tests
             custos.Atualiza();
             Assert.Equal(("Pasto 2", 35m, 3214.03m), (custos.Itens[2].NomeDoLocal, custos.Itens[2].Valor, custos.Itens.Last().Valor));
             Assert.Empty(view.Mensagens);
+
+            // um animal que já não existe: a tela abre vazia, só com a mensagem do servidor
+            var semAnimal = new CustosDeAnimalViewModel(view, 999);
+            Assert.Equal(new[] { "Animal 999 não encontrado!" }, view.Mensagens);
+            Assert.Null(semAnimal.CodigoDoAnimal);
         }
     }
 }

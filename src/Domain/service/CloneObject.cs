@@ -16,7 +16,7 @@ namespace Domain.service
         {
             destino ??= new T();
             (destino as IList)?.Clear();
-            JsonConvert.PopulateObject(JsonConvert.SerializeObject(origem), destino);
+            JsonConvert.PopulateObject(JsonConvert.SerializeObject(origem), destino, new JsonSerializerSettings { ObjectCreationHandling = ObjectCreationHandling.Replace });
         }
     }
 }

@@ -22,7 +22,10 @@ namespace GRBase.components
             base.OnKeyPress(e);
             var formato = CultureInfo.CurrentCulture.NumberFormat;
             var tecla = e.KeyChar.ToString();
-            var aceita = char.IsDigit(e.KeyChar)
+            var separador = Text.IndexOf(formato.NumberDecimalSeparator, System.StringComparison.Ordinal);
+            // um dígito depois do separador decimal só enquanto não passar das casas permitidas
+            var casasDecimais = separador < 0 || SelectionStart <= separador ? -1 : Text.Length - separador - formato.NumberDecimalSeparator.Length;
+            var aceita = (char.IsDigit(e.KeyChar) && (SelectionLength > 0 || casasDecimais < AllowedDecimalPlaces))
                 || char.IsControl(e.KeyChar)
                 || (AllowedDecimalPlaces > 0 && tecla == formato.NumberDecimalSeparator && !Text.Contains(tecla))
                 || (AllowGroupSeparator && tecla == formato.NumberGroupSeparator)

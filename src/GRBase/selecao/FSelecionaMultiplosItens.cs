@@ -49,14 +49,14 @@ namespace GRBase.selecao
 
         private void btOk_Click(object sender, EventArgs e)
         {
-            for (var i = 0; i < itens.Count; i++)
-                itens[i].IsSelecionado = clbItens.GetItemChecked(i);
-
-            if (!isVazioSignificaTodos && !itens.Any(i => i.IsSelecionado))
+            if (!isVazioSignificaTodos && clbItens.CheckedItems.Count == 0)
             {
                 showMessage("Selecione ao menos um item!");
                 return;
             }
+
+            for (var i = 0; i < itens.Count; i++)
+                itens[i].IsSelecionado = clbItens.GetItemChecked(i);
 
             IdsSelecionados = itens.IdsSelecionados;
             Fecha(true);

@@ -139,7 +139,8 @@ namespace RenleLia.ViewModels
         public void ConsultaMovimentosDoAnimal()
         {
             MovimentosDeAnimalDTO result = recuperaMovimentosDoAnimal();
-            if (result == null || !result.Itens.Any())
+            if (result == null) { return; }
+            if (!result.Itens.Any())
             {
                 view.showInfo("Nenhum movimento encontrado!");
                 return;
@@ -184,9 +185,10 @@ namespace RenleLia.ViewModels
                 view.showWaitCursor();
                 return PecuariaService.ConsultaMovimentosDeAnimalPeloCodigo(Login.SessionId, animal.Codigo);
             }
-            catch
+            catch (Exception e)
             {
-                return new MovimentosDeAnimalDTO { Itens = new List<MovimentosDeAnimalDTO.Item>() };
+                view.showMessage(e);
+                return null;
             }
             finally
             {

@@ -68,6 +68,7 @@ namespace RenleLia.ViewModels
             catch (Exception e)
             {
                 view.showMessage(e);
+                custos = new CustosDeAnimalDTO();
             }
             finally
             {

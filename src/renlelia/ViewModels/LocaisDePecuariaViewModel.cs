@@ -201,6 +201,7 @@ namespace RenleLia.ViewModels
             catch (Exception ex)
             {
                 view.showMessage(ex);
+                locais = new List<LocalDePecuariaDTO>();
             }
             finally
             {

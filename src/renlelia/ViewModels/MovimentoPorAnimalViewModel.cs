@@ -97,6 +97,7 @@ namespace RenleLia.ViewModels
             catch (Exception ex)
             {
                 view.showMessage(ex);
+                movimento = new MovimentosDeAnimalDTO();
             }
             finally
             {

@@ -205,6 +205,7 @@ namespace RenleLia.ViewModels
             catch (Exception ex)
             {
                 view.showMessage(ex);
+                racas = new List<RacaAnimalDTO>();
             }
             finally
             {

@@ -56,7 +56,7 @@ namespace RenleLia.Views
 
         public void ApresentaMovimentosDoAnimal(int idAnimal)
         {
-            MovimentoPorAnimalView view = new MovimentoPorAnimalView(idAnimal);
+            using MovimentoPorAnimalView view = new MovimentoPorAnimalView(idAnimal);
             view.ShowDialog();
         }
 

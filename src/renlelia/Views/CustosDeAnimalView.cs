@@ -175,7 +175,7 @@ namespace RenleLia.Views
             try
             {
 
-                var dialogo = new FConfiguraImpressao();
+                using var dialogo = new FConfiguraImpressao();
                 
                 var resultado = dialogo.ShowDialog();
 

@@ -118,7 +118,7 @@ namespace RenleLia.Views
         {
             try
             {
-                var fConfigura = new GRBase.generico.FConfiguraImpressao();
+                using var fConfigura = new GRBase.generico.FConfiguraImpressao();
                 if (fConfigura.ShowDialog() != DialogResult.OK) return;
                 showWaitCursor();
 
