@@ -87,6 +87,7 @@ namespace RenleLia.Tests
         [Fact]
         public void DesempenhoPorAnimalBuscaOrdenaFiltraEConsulta()
         {
+            BaseDeDados.Dados.MovimentosDeRebanho.Single(m => m.IdTipoDeMovimento == TipoDeMovimentoDeRebanhoVO.Venda.Id).Itens[0].PesoCarcaca = 182;
             var view = new RelatorioView();
             var relatorio = new DesempenhoPorAnimalViewModel(view) { DataInicial = hoje.AddDays(-40).ToString("dd/MM/yyyy") };
             relatorio.AplicaFiltro();
@@ -102,8 +103,11 @@ namespace RenleLia.Tests
             Assert.Equal((179.03m, 310m), (relatorio.Itens[1].ValorRacoes, relatorio.Itens[1].UltimoPeso));
             Assert.Equal(("Venda", 5000m, 4.06m), (br1.TipoDeSaida, br1.PrecoDeVenda, br1.TaxaDeConversaoAlimentar));
             Assert.Equal((3430.97m, 1569.03m, 1569.03m), (br1.CustoTotal, br1.MargemDeContribuicao, br1.Lucro));
-            // sumário: médias
-            Assert.Equal((3000m, 300m, 277.5m), (relatorio.Itens[2].PrecoDeCompra, relatorio.Itens[2].PesoDeEntrada, relatorio.Itens[2].ValorRacoes));
+            // sumário: médias, sem truncar; a carcaça só dos animais que a têm
+            var sumario = relatorio.Itens[2];
+            Assert.Equal((3000m, 300m, 277.5m), (sumario.PrecoDeCompra, sumario.PesoDeEntrada, sumario.ValorRacoes));
+            Assert.Equal((1.5m, 6.88m), (sumario.GanhoDePesoDiario, sumario.TaxaDeConversaoAlimentar));
+            Assert.Equal((182m, 52m), (sumario.PesoCarcaca, sumario.RendimentoCarcaca));
 
             relatorio.TextoParaBusca = "Pasto";
             Assert.Equal(new[] { "BR2", null }, relatorio.Itens.Select(i => i.Codigo));

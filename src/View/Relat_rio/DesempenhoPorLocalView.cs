@@ -150,11 +150,14 @@ namespace RenleLia.Views
 			{
 				showWaitCursor();
 				XlsViewer.View(grid, Context.NomeDoAplicativo, Text);
-				showDefaultCursor();
 			}
 			catch (Exception ex)
 			{
 				showMessage(ex);
+			}
+			finally
+			{
+				showDefaultCursor();
 			}
 		}
 
@@ -162,7 +165,7 @@ namespace RenleLia.Views
 		{
 			try
 			{
-				var configView = new FConfiguraImpressao();
+				using var configView = new FConfiguraImpressao();
 				if (configView.ShowDialog() != DialogResult.OK) return;
 				showWaitCursor();
 				int tipoDePapel = configView.cbPapel.SelectedIndex;

@@ -226,11 +226,14 @@ namespace RenleLia.Views
             {
                 showWaitCursor();
                 XlsViewer.View(grid, Context.NomeDoAplicativo, Text);
-                showDefaultCursor();
             }
             catch (Exception ex)
             {
                 showMessage(ex);
+            }
+            finally
+            {
+                showDefaultCursor();
             }
         }
 
@@ -238,7 +241,7 @@ namespace RenleLia.Views
         {
             try
             {
-                var fConfig = new FConfiguraImpressao();
+                using var fConfig = new FConfiguraImpressao();
                 if (fConfig.ShowDialog() != DialogResult.OK)
                     return;
 
@@ -262,7 +265,7 @@ namespace RenleLia.Views
 
         private void mnSelecionarColunas_Click(object sender, EventArgs e)
         {
-            var f = new FSelecionaColunas(GetType().Name, grid.Columns);
+            using var f = new FSelecionaColunas(GetType().Name, grid.Columns);
             if (f.ShowDialog() != DialogResult.OK)
                 return;
 

@@ -1410,6 +1410,8 @@ namespace RenleLia.ViewModels
             catch (Exception e)
             {
                 view.showMessage(e);
+                relatorio = new DesempenhoPorLocalDTO();
+                Itens.RaiseListChangedEvents = true;
             }
             finally
             {

@@ -100,8 +100,9 @@ namespace RenleLia.ViewModels
                     Itens.Search(TextoParaBusca, 1);
                     view.showDefaultCursor();
                 }
-                catch
+                catch (Exception e)
                 {
+                    view.showMessage(e);
                     view.showDefaultCursor();
                 }
             }
@@ -309,6 +310,7 @@ namespace RenleLia.ViewModels
             catch (Exception ex)
             {
                 view.showMessage(ex);
+                Itens.RaiseListChangedEvents = true;
             }
             finally
             {
@@ -389,22 +391,22 @@ namespace RenleLia.ViewModels
             public override decimal? ValorVacinasEMedicamentos => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.ValorVacinasEMedicamentos.GetValueOrDefault()) : decimal.Zero;
             public override decimal? ValorRacoes => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.ValorRacoes.GetValueOrDefault()) : decimal.Zero;
             public override decimal? OutrosCustosVariaveis => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.OutrosCustosVariaveis.GetValueOrDefault()) : decimal.Zero;
-            public override decimal? CustoFixo => BaseDeCalculo.Any() ? (int)BaseDeCalculo.Average(d => d.CustoFixo.GetValueOrDefault()) : 0;
-            public override decimal? CustoTotal => BaseDeCalculo.Any() ? (int)BaseDeCalculo.Average(d => d.CustoTotal.GetValueOrDefault()) : 0;
+            public override decimal? CustoFixo => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.CustoFixo.GetValueOrDefault()) : 0;
+            public override decimal? CustoTotal => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.CustoTotal.GetValueOrDefault()) : 0;
             public override decimal? PrecoDeVenda => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.PrecoDeVenda.GetValueOrDefault()) : decimal.Zero;
             public override DateTime? DataDaUltimaPesagem => null;
             public override decimal? UltimoPeso => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.UltimoPeso.GetValueOrDefault()) : decimal.Zero;
             public override decimal GanhoDePesoTotal => BaseDeCalculo.Any() ? (int)BaseDeCalculo.Average(d => d.GanhoDePesoTotal) : 0;
             public override int DiasTranscorridos => !BaseDeCalculo.Any() ? 0 : (int)BaseDeCalculo.Average(d => d.DiasTranscorridos);
-            public override decimal GanhoDePesoDiario => BaseDeCalculo.Any() ? (int)BaseDeCalculo.Average(d => d.GanhoDePesoDiario) : 0;
-            public override decimal? PesoCarcaca => BaseDeCalculo.Where(i => i.PesoCarcaca != null).ToList().Any() ? (decimal?)BaseDeCalculo.Average(i => i.PesoCarcaca.GetValueOrDefault()) : null;
-            public override decimal? RendimentoCarcaca => BaseDeCalculo.Where(i => i.RendimentoCarcaca != null).ToList().Any() ? (decimal?)BaseDeCalculo.Average(i => i.RendimentoCarcaca.GetValueOrDefault()) : null;
+            public override decimal GanhoDePesoDiario => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.GanhoDePesoDiario) : 0;
+            public override decimal? PesoCarcaca => BaseDeCalculo.Where(i => i.PesoCarcaca != null).ToList().Any() ? BaseDeCalculo.Average(i => i.PesoCarcaca) : null;
+            public override decimal? RendimentoCarcaca => BaseDeCalculo.Where(i => i.RendimentoCarcaca != null).ToList().Any() ? BaseDeCalculo.Average(i => i.RendimentoCarcaca) : null;
             public override int ConsumoDeRacao => !BaseDeCalculo.Any() ? 0 : (int)BaseDeCalculo.Average(d => d.ConsumoDeRacao);
             public override DateTime? DataDaSaida => null;
             public override string TipoDeSaida => null;
-            public override decimal TaxaDeConversaoAlimentar => BaseDeCalculo.Any() ? (int)BaseDeCalculo.Average(d => d.TaxaDeConversaoAlimentar) : 0;
-            public override decimal MargemDeContribuicao => BaseDeCalculo.Any() ? (int)BaseDeCalculo.Average(d => d.MargemDeContribuicao) : 0;
-            public override decimal Lucro => BaseDeCalculo.Any() ? (int)BaseDeCalculo.Average(d => d.Lucro) : 0;
+            public override decimal TaxaDeConversaoAlimentar => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.TaxaDeConversaoAlimentar) : 0;
+            public override decimal MargemDeContribuicao => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.MargemDeContribuicao) : 0;
+            public override decimal Lucro => BaseDeCalculo.Any() ? BaseDeCalculo.Average(d => d.Lucro) : 0;
             public override decimal? RentabilidadeDaReceita => PrecoDeVenda != null && PrecoDeVenda != decimal.Zero ? decimal.Round(Lucro / PrecoDeVenda.Value * 100, 2) : (decimal?)null;
             public override decimal? CustoPorDia
             {
