@@ -827,7 +827,7 @@ namespace RenleLia.ViewModels
 
             if (e.ListChangedType != ListChangedType.ItemChanged && e.ListChangedType != ListChangedType.ItemDeleted) return;
             
-            if (e.ListChangedType == ListChangedType.ItemChanged && e.OldIndex < 0 || e.OldIndex == detalhes.LastIndex) return;
+            if ((e.ListChangedType == ListChangedType.ItemChanged && e.OldIndex < 0) || e.OldIndex == detalhes.LastIndex) return;
 
             detalhes.ResetItem(detalhes.LastIndex);
         }
