@@ -415,8 +415,8 @@ namespace RenleLia.ViewModels
                     var lista = BaseDeCalculo.ToList();
                     if (!lista.Any()) { return null; }
                     decimal totalDeCustoTotal = lista.Sum(d => d.CustoTotal.GetValueOrDefault());
-                    int tota1DeDiasTranscorridos = lista.Sum(d => d.DiasTranscorridos);
-                    return tota1DeDiasTranscorridos <= 0 ? (decimal?)decimal.Zero : totalDeCustoTotal / tota1DeDiasTranscorridos;
+                    int totalDeDiasTranscorridos = lista.Sum(d => d.DiasTranscorridos);
+                    return totalDeDiasTranscorridos <= 0 ? (decimal?)decimal.Zero : totalDeCustoTotal / totalDeDiasTranscorridos;
                 }
             }
             public SumarioVM(ExtendedBindingList<ItemVM> detalhes) : base() { this.detalhes = detalhes; }
