@@ -24,7 +24,7 @@ namespace RenleLia.ViewModels
 
         private DesempenhoPorLocalDTO relatorio;
         private string textoParaBusca;
-        private bool bf;
+        private bool isBotoesDoFiltroVisiveis;
 
         public int NumeroDeColunas
         {
@@ -112,17 +112,17 @@ namespace RenleLia.ViewModels
         {
             get
             {
-                return bf;
+                return isBotoesDoFiltroVisiveis;
             }
 
             private set
             {
-                if (bf == value)
+                if (isBotoesDoFiltroVisiveis == value)
                 {
                     return;
                 }
 
-                bf = value;
+                isBotoesDoFiltroVisiveis = value;
                 notify(nameof(IsBotoesDoFiltroVisiveis));
             }
         }
