@@ -136,10 +136,10 @@ namespace RenleLia.ViewModels
                     return preferencias;
                 }
 
-                var pprefs = Login.GetPreferencia("PreferenciasDesempenhoPorLocal");
-                if (pprefs != null)
+                var preferenciasEmString = Login.GetPreferencia("PreferenciasDesempenhoPorLocal");
+                if (preferenciasEmString != null)
                 {
-                    preferencias = JsonConvert.DeserializeObject<PreferenciasDesempenhoPorLocalDTO>(pprefs);
+                    preferencias = JsonConvert.DeserializeObject<PreferenciasDesempenhoPorLocalDTO>(preferenciasEmString);
                 }
                 else
                 {
