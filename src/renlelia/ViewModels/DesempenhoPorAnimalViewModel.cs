@@ -2,7 +2,7 @@ using DataTransfer.DTO;
 using Domain.selectable;
 using Domain.service;
 using Facilities.classes;
-using static Facilities.Caches.Cache;  // Importa o sistema de cache
+using static Facilities.Caches.Cache;
 using GRBase.viewModel;
 using RenleLia.Interfaces;
 using Infra.Type;
