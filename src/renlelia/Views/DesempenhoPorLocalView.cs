@@ -170,7 +170,7 @@ namespace RenleLia.Views
 				showWaitCursor();
 				int tipoDePapel = configView.cbPapel.SelectedIndex;
 				bool isPaisagem = configView.cbOrientacao.Text == "Paisagem";
-				PdfViewer.View(FileWriter.Write(PdfBuilder.Build(tipoDePapel, grid, Text, (Dictionary<string, string>)null, Context.NomeDoAplicativo, isPaisagem)));
+				PdfViewer.View(FileWriter.Write(PdfBuilder.Build(tipoDePapel, grid, Text, null, Context.NomeDoAplicativo, isPaisagem)));
 			}
 			catch (Exception ex)
 			{
