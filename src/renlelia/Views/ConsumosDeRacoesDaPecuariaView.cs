@@ -283,16 +283,16 @@ namespace RenleLia.Views
         {
             try
             {
-                using FConfiguraImpressao frmConfigImpessao = new FConfiguraImpressao();
-                if (frmConfigImpessao.ShowDialog() != DialogResult.OK) { return; }
+                using FConfiguraImpressao frmConfigImpressao = new FConfiguraImpressao();
+                if (frmConfigImpressao.ShowDialog() != DialogResult.OK) { return; }
 
                 this.showWaitCursor();
 
-                int fontSize = frmConfigImpessao.cbPapel.SelectedIndex;
-                bool isLandscape = frmConfigImpessao.cbOrientacao.Text == "Paisagem";
+                int tipoDePapel = frmConfigImpressao.cbPapel.SelectedIndex;
+                bool isLandscape = frmConfigImpressao.cbOrientacao.Text == "Paisagem";
 
                 this.showWaitCursor();
-                PdfViewer.View(FileWriter.Write(PdfBuilder.Build(fontSize, this.grid, this.Text, (Dictionary<string, string>)null, Presentation.Infra.Context.Context.NomeDoAplicativo, isLandscape)));
+                PdfViewer.View(FileWriter.Write(PdfBuilder.Build(tipoDePapel, this.grid, this.Text, (Dictionary<string, string>)null, Presentation.Infra.Context.Context.NomeDoAplicativo, isLandscape)));
             }
             catch (Exception ex)
             {
