@@ -8,7 +8,6 @@ using RenleLia.Interfaces;
 using RenleLia.ViewModels;
 using PdfUtility;
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -292,7 +291,7 @@ namespace RenleLia.Views
                 bool isLandscape = frmConfigImpressao.cbOrientacao.Text == "Paisagem";
 
                 this.showWaitCursor();
-                PdfViewer.View(FileWriter.Write(PdfBuilder.Build(tipoDePapel, this.grid, this.Text, (Dictionary<string, string>)null, Presentation.Infra.Context.Context.NomeDoAplicativo, isLandscape)));
+                PdfViewer.View(FileWriter.Write(PdfBuilder.Build(tipoDePapel, this.grid, this.Text, null, Presentation.Infra.Context.Context.NomeDoAplicativo, isLandscape)));
             }
             catch (Exception ex)
             {
