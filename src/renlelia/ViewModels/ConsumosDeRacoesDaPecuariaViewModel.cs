@@ -435,17 +435,17 @@ namespace RenleLia.ViewModels
 
 				ValidadorDeIndices.Valida(indices, Itens.LastIndex - 1);
 
-				var itens_ = indices.Select(i => Itens[i]);
+				var itensSelecionados = indices.Select(i => Itens[i]);
 
 				var foiConfirmado = view.Confirma("Confirma exclusão?");
 				if(!foiConfirmado) { return; }
 
-				var ids = itens_.Select(i => i.Item.Id).ToList();
+				var ids = itensSelecionados.Select(i => i.Item.Id).ToList();
 
 				PecuariaService.ExcluiConsumosDeRacoes(Login.SessionId, ids);
 				consumos.Itens.RemoveAll(c => ids.Contains(c.Id));
 
-				Itens.RemoveItens(itens_);
+				Itens.RemoveItens(itensSelecionados);
 				Itens.ResetBindings();
 			}
 			catch(ArgumentOutOfRangeException) { return; }
