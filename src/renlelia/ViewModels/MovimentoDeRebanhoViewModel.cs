@@ -327,11 +327,11 @@ namespace RenleLia.ViewModels
 
                         if (idsDosAnimaisSelecionados == null) return;
 
-                        var idsDeAnimaisAInsrir = idsDosAnimaisSelecionados.Except(movimento.IdsDosAnimaisMovimentados);
+                        var idsDeAnimaisAInserir = idsDosAnimaisSelecionados.Except(movimento.IdsDosAnimaisMovimentados);
                         var idsDeAnimaisAExcluir = movimento.IdsDosAnimaisMovimentados.Except(idsDosAnimaisSelecionados);
                         
                         var animaisNoEstoque = animaisDoLocal.Animais.ToDictionary(a => a.Id);
-                        foreach (var id in idsDeAnimaisAInsrir)
+                        foreach (var id in idsDeAnimaisAInserir)
                         {
                             if (!animaisNoEstoque.ContainsKey(id)) continue;
 
