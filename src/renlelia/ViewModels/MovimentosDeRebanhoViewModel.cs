@@ -333,7 +333,7 @@ namespace RenleLia.ViewModels
                     return;
 
                 var dtos = movimentos.Movimentos.Where(m => indices.Any(i => Movimentos[i].IdMovimento == m.IdMovimento)).ToArray();
-                var ffs = Movimentos.Where(d => indices.Contains(Movimentos.IndexOf(d))).ToArray();
+                var movimentosVM = Movimentos.Where(d => indices.Contains(Movimentos.IndexOf(d))).ToArray();
                 List<int> ids = dtos.Select(d => d.IdMovimento).ToList();
                 
                 if (dtos.Any(m => m.IdPesagemVacinacao.HasValue))
@@ -342,7 +342,7 @@ namespace RenleLia.ViewModels
                 view.showWaitCursor();
                 RestClient.Post("PecuariaAPI/MovimentosDeRebanho/Exclui", ids);
                 movimentos.ExcluiMovimentos(dtos);
-                Movimentos.RemoveItens(ffs);
+                Movimentos.RemoveItens(movimentosVM);
                 Movimentos.ResetBindings();
             }
             catch (Exception ex)
@@ -556,9 +556,9 @@ namespace RenleLia.ViewModels
 
         private void viewModel_PropertyChanged(object sender, PropertyChangedEventArgs e) 
         {
-            string x = e.PropertyName;
+            string nomeDaPropriedade = e.PropertyName;
 
-            if (x == "Frequencia")
+            if (nomeDaPropriedade == "Frequencia")
             {
                 notify("IsAnoDeCompetenciaVisivel");
                 notify("IsMesDeCompetenciaVisivel");
@@ -568,14 +568,14 @@ namespace RenleLia.ViewModels
                 carregaMovimentos();
             }
 
-            if (x == "AnoDeCompetencia")
+            if (nomeDaPropriedade == "AnoDeCompetencia")
             {
                 notify("DescricaoDoAnoDeCompetencia");
                 recuperaMovimentos();
                 carregaMovimentos();
             }
 
-            if (x == "MesDeCompetencia")
+            if (nomeDaPropriedade == "MesDeCompetencia")
             {
                 notify("DescricaoDoMesDeCompetencia");
                 recuperaMovimentos();
