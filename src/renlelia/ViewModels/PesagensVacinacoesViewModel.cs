@@ -26,14 +26,14 @@ namespace RenleLia.ViewModels
 		private FiltroDePesagensVacinacoesDTO cloneDoFiltro;
 		private PesagensVacinacoesDTO consumos;
 
-		private bool ho;
+		private bool isBotoesDoFiltroVisiveis;
 		public bool IsBotoesDoFiltroVisiveis
 		{
-			get => ho;
+			get => isBotoesDoFiltroVisiveis;
 			private set
 			{
-				if (ho == value) return;
-				ho = value;
+				if (isBotoesDoFiltroVisiveis == value) return;
+				isBotoesDoFiltroVisiveis = value;
 				notify(nameof(IsBotoesDoFiltroVisiveis));
 			}
 		}
@@ -43,14 +43,14 @@ namespace RenleLia.ViewModels
 		public bool IsExclusaoPermitida => Facilities.classes.Login.PodeAcessar(936);
 		public bool IsImportacaoDoExcelPermitida => Facilities.classes.Login.PodeAcessar(937);
 
-		private ExtendedBindingList<ItemVM> hp;
+		private ExtendedBindingList<ItemVM> itens;
 		public ExtendedBindingList<ItemVM> Itens
 		{
-			get => hp;
+			get => itens;
 			private set
 			{
-				if (Equals(hp, value)) return;
-				hp = value;
+				if (Equals(itens, value)) return;
+				itens = value;
 				notify(nameof(Itens));
 			}
 		}
