@@ -53,11 +53,10 @@ namespace RenleLia.Views
         public bool EditaPesagemVacinacao(PesagemVacinacaoDTO pesagemVacinacao, bool isModoConsulta)
         {
             using var _itemView = new PesagemVacinacaoView(pesagemVacinacao, isModoConsulta);
-            Form _form = _itemView;
 
-            _form.ShowDialog();
+            _itemView.ShowDialog();
 
-            return (_form.DialogResult == DialogResult.OK);
+            return (_itemView.DialogResult == DialogResult.OK);
         }
 
         /* (Fins) Configurações */
