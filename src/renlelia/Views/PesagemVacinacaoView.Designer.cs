@@ -61,7 +61,7 @@ namespace RenleLia.Views
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.Imagem = new System.Windows.Forms.DataGridViewImageColumn();
             this.CodigoAnimal = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Categoria = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CodigoAntigo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Peso = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.IdLocalDeDestino = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.NomeDoTouro = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -314,7 +314,7 @@ namespace RenleLia.Views
             this.gridItens.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Imagem,
             this.CodigoAnimal,
-            this.Categoria,
+            this.CodigoAntigo,
             this.Peso,
             this.IdLocalDeDestino,
             this.NomeDoTouro});
@@ -402,16 +402,16 @@ namespace RenleLia.Views
             this.CodigoAnimal.Name = "CodigoAnimal";
             this.CodigoAnimal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // Categoria
+            // CodigoAntigo
             // 
-            this.Categoria.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
-            this.Categoria.DataPropertyName = "CodigoAntigo";
+            this.CodigoAntigo.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.CodigoAntigo.DataPropertyName = "CodigoAntigo";
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            this.Categoria.DefaultCellStyle = dataGridViewCellStyle9;
-            this.Categoria.HeaderText = "Código_Antigo";
-            this.Categoria.Name = "Categoria";
-            this.Categoria.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Categoria.Width = 83;
+            this.CodigoAntigo.DefaultCellStyle = dataGridViewCellStyle9;
+            this.CodigoAntigo.HeaderText = "Código_Antigo";
+            this.CodigoAntigo.Name = "CodigoAntigo";
+            this.CodigoAntigo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.CodigoAntigo.Width = 83;
             // 
             // Peso
             // 
@@ -509,7 +509,7 @@ namespace RenleLia.Views
         private System.Windows.Forms.ToolTip toolTip;
         private System.Windows.Forms.DataGridViewImageColumn Imagem;
         private System.Windows.Forms.DataGridViewTextBoxColumn CodigoAnimal;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Categoria;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CodigoAntigo;
         private System.Windows.Forms.DataGridViewTextBoxColumn Peso;
         private System.Windows.Forms.DataGridViewTextBoxColumn IdLocalDeDestino;
         private System.Windows.Forms.DataGridViewTextBoxColumn NomeDoTouro;

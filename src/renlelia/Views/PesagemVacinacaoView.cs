@@ -71,14 +71,14 @@ namespace RenleLia.Views
             {
                 DataGridViewColumn imagem = gridItens.Columns[0];
                 DataGridViewColumn codigoAnimal = gridItens.Columns[1];
-                DataGridViewColumn categoria = gridItens.Columns[2];
+                DataGridViewColumn codigoAntigo = gridItens.Columns[2];
                 DataGridViewColumn peso = gridItens.Columns[3];
                 DataGridViewColumn idLocalDeDestino = gridItens.Columns[4];
                 DataGridViewColumn touro = gridItens.Columns[5];
                 gridItens.Columns.Clear();
                 gridItens.Columns.Add(imagem);
                 gridItens.Columns.Add(codigoAnimal);
-                gridItens.Columns.Add(categoria);
+                gridItens.Columns.Add(codigoAntigo);
                 gridItens.Columns.Add(peso);
                 gridItens.Columns.Add(idLocalDeDestino);
                 gridItens.Columns.Add(touro);
