@@ -136,8 +136,8 @@ namespace RenleLia.ViewModels
 
                 view.showWaitCursor();
 
-                LocalDePecuariaDTO l = PecuariaService.SalvaLocalDePecuaria(Login.SessionId, local);
-                LocalDePecuariaDTO.Copia(l, local);
+                LocalDePecuariaDTO localSalvo = PecuariaService.SalvaLocalDePecuaria(Login.SessionId, local);
+                LocalDePecuariaDTO.Copia(localSalvo, local);
 
                 view.Fecha(true);
             }
