@@ -188,7 +188,6 @@ namespace Servidor
         /// <summary>Inclui o animal novo ou atualiza o cadastro do animal existente; devolve o id.</summary>
         private static int gravaAnimal(AnimalDTO animal)
         {
-            var animais = BaseDeDados.Dados.Animais;
             var registro = new AnimalDTO
             {
                 Id = animal.Id,
