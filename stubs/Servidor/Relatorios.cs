@@ -138,7 +138,7 @@ namespace Servidor
             var categorias = Consumos.CategoriasDosAnimais();
             int categoria(int idAnimal) => categorias.TryGetValue(idAnimal, out var indice) ? indice : -1;
             var estadias = movimentos.ToDictionary(a => a.Key, a => Estadias(a.Value));
-            foreach (var grupo in dados.ConsumosDeRacoes.Where(c => c.DataDeReferencia.Date <= ate.Date).GroupBy(c => (c.IdLocalDePecuaria, c.IdLote.GetValueOrDefault())))
+            foreach (var grupo in dados.ConsumosDeRacoes.Where(c => c.DataDeReferencia.Date <= ate.Date).GroupBy(c => (c.IdLocalDePecuaria, IdLote: c.IdLote.GetValueOrDefault())))
             {
                 var inicio = DateTime.MinValue;
                 foreach (var consumo in grupo.OrderBy(c => c.DataDeReferencia).ThenBy(c => c.Id))
@@ -146,7 +146,7 @@ namespace Servidor
                     var fim = consumo.DataDeReferencia.Date;
                     var diasPorAnimal = estadias
                         .Select(e => (IdAnimal: e.Key, Categoria: categoria(e.Key), Dias: e.Value
-                            .Where(s => s.IdLocal == grupo.Key.IdLocalDePecuaria && (grupo.Key.Item2 == 0 || s.IdLote == grupo.Key.Item2))
+                            .Where(s => s.IdLocal == grupo.Key.IdLocalDePecuaria && (grupo.Key.IdLote == 0 || s.IdLote == grupo.Key.IdLote))
                             .Sum(s => dias(s, inicio, fim))))
                         .Where(a => a.Dias > 0 && a.Categoria >= 0)
                         .ToList();
