@@ -50,15 +50,15 @@ namespace PdfUtility
             // Cada coluna tão larga quanto o seu texto mais largo (o título, quebrado em palavras, pela mais larga);
             // se as colunas juntas não cabem na página, a fonte e as larguras encolhem juntas até caber.
             var medidor = XGraphics.CreateMeasureContext(new XSize(largura, altura), XGraphicsUnit.Point, XPageDirection.Downwards);
-            var textos = colunas.Select((c, i) => (c.HeaderText ?? string.Empty).Split(' ').Select(p => medidor.MeasureString(p, fonteDoCabecalho).Width)
+            var largurasDosTextos = colunas.Select((c, i) => (c.HeaderText ?? string.Empty).Split(' ').Select(p => medidor.MeasureString(p, fonteDoCabecalho).Width)
                 .Concat(linhas.Select(l => medidor.MeasureString(l[i], fonte).Width)).Max()).ToList();
-            var reducao = Math.Min(1, (larguraUtil - 4 * colunas.Count) / Math.Max(1, textos.Sum()));
+            var reducao = Math.Min(1, (larguraUtil - 4 * colunas.Count) / Math.Max(1, largurasDosTextos.Sum()));
             if (reducao < 1)
             {
                 fonteDoCabecalho = new XFont(Fonte, 7.5 * reducao, XFontStyleEx.Bold);
                 fonte = new XFont(Fonte, 7.5 * reducao);
             }
-            var larguras = textos.Select(t => t * reducao + 4).ToList();
+            var larguras = largurasDosTextos.Select(t => t * reducao + 4).ToList();
             var alturaDaLinha = fonte.GetHeight() + 5;
 
             var documento = new PdfDocument();
