@@ -345,8 +345,8 @@ namespace RenleLia.Tests
         {
             var movimentos = new List<MovimentosDeRebanhoDTO.Movimento>
             {
-                new MovimentosDeRebanhoDTO.Movimento { IdMovimento = 7, IdTipoDeMovimento = 1 },
-                new MovimentosDeRebanhoDTO.Movimento { IdMovimento = 8, IdTipoDeMovimento = 5 }
+                new MovimentosDeRebanhoDTO.Movimento { IdMovimento = 7, IdTipoDeMovimento = TipoDeMovimentoDeRebanhoVO.Compra.Id },
+                new MovimentosDeRebanhoDTO.Movimento { IdMovimento = 8, IdTipoDeMovimento = TipoDeMovimentoDeRebanhoVO.Venda.Id }
             };
             var view = new ViewGravadora();
             var selecao = new SelecionaMovimentoDeRebanhoViewModel(view, movimentos);
