@@ -10,7 +10,6 @@ using Presentation.Infra.Context;
 using Infra.TypeExtension;
 using GRBase.generico;
 using Domain;
-using System.Collections.Generic;
 using PdfUtility;
 
 namespace RenleLia.Views
