@@ -24,7 +24,7 @@ namespace RenleLia.ViewModels
 		private string textoParaBusca;
 		private FiltroDePesagensVacinacoesDTO filtro;
 		private FiltroDePesagensVacinacoesDTO cloneDoFiltro;
-		private PesagensVacinacoesDTO consumos;
+		private PesagensVacinacoesDTO pesagens;
 
 		private bool isBotoesDoFiltroVisiveis;
 		public bool IsBotoesDoFiltroVisiveis
@@ -226,7 +226,7 @@ namespace RenleLia.ViewModels
 				var item = new PesagensVacinacoesDTO.Item();
 				adapta(pesagemVacinacao, item);
 
-				consumos.Itens.Add(item);
+				pesagens.Itens.Add(item);
 				Itens.AddItem(new ItemVM(item));
 			}
 			catch (Exception ex)
@@ -421,7 +421,7 @@ namespace RenleLia.ViewModels
 				var pesagem = new PesagensVacinacoesDTO.Item();
 				adapta(pesagemVacinacao, pesagem);
 
-				consumos.Itens.Add(pesagem);
+				pesagens.Itens.Add(pesagem);
 				Itens.AddItem(new ItemVM(pesagem));
 			}
 			catch (Exception ex)
@@ -470,8 +470,8 @@ namespace RenleLia.ViewModels
 			{
 				ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
 
-				var consumo = Itens[indices.First()];
-				view.ApresentaHistoricoDeTransacoes("PESAGENS/VACINAÇÕES", consumo.Id.Value, "Pesagem/vacinação");
+				var pesagem = Itens[indices.First()];
+				view.ApresentaHistoricoDeTransacoes("PESAGENS/VACINAÇÕES", pesagem.Id.Value, "Pesagem/vacinação");
 			}
 			catch (ArgumentOutOfRangeException)
 			{
@@ -492,10 +492,10 @@ namespace RenleLia.ViewModels
 			{
 				ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
 
-				var consumo = Itens[indices.First()];
+				var pesagem = Itens[indices.First()];
 
 				view.showWaitCursor();
-				var lancamentoContabil = ContabilidadeGerencial.ConsultaLancamentoContabilPorOrigem(Facilities.classes.Login.SessionId, "Pesagem/vacinação", consumo.Id.Value);
+				var lancamentoContabil = ContabilidadeGerencial.ConsultaLancamentoContabilPorOrigem(Facilities.classes.Login.SessionId, "Pesagem/vacinação", pesagem.Id.Value);
 				view.showDefaultCursor();
 
 				if (lancamentoContabil == null)
@@ -545,8 +545,8 @@ namespace RenleLia.ViewModels
 			try
 			{
 				view.showWaitCursor();
-				consumos = PecuariaService.ListaPesagensVacinacoes(Facilities.classes.Login.SessionId, Filtro);
-				consumos.Denormaliza();
+				pesagens = PecuariaService.ListaPesagensVacinacoes(Facilities.classes.Login.SessionId, Filtro);
+				pesagens.Denormaliza();
 			}
 			catch (Exception ex)
 			{
@@ -568,7 +568,7 @@ namespace RenleLia.ViewModels
 
 				Itens.RaiseListChangedEvents = false;
 				Itens.ClearAll();
-				foreach (var item in consumos.Itens)
+				foreach (var item in pesagens.Itens)
 				{
 					Itens.AddItem(new ItemVM(item));
 				}
